@@ -1,0 +1,7 @@
+// Stand-in for Xamarin.Android's Android.Content.Context (Mono.Android).
+namespace Android.Content
+{
+	public abstract partial class Context : Java.Lang.Object
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for Xamarin.Android's Android.OS.BaseBundle (Mono.Android).
+namespace Android.OS
+{
+	public partial class BaseBundle : Java.Lang.Object
+	{
+	}
+}
