@@ -1,0 +1,251 @@
+// Stand-in for Xamarin.Android's java.lang, java.lang.annotation, java.lang.reflect, java.math, java.util,
+// java.io, kotlin and org.json bindings (Mono.Android, Xamarin.Kotlin.StdLib): the types the bindings
+// name. Boxed Java values (Boolean, Double, Integer) read the Java-side value through the runtime; Date
+// and BigDecimal made in C# are peers whose [Register]ed getters the Java side reads.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+	public abstract partial class Enum : Object
+	{
+		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("ordinal", "()I", "")]
+		public int Ordinal () => JavaRuntime.As<int> (JavaRuntime.Call (Handle, "ordinal"));
+
+		[Register ("name", "()Ljava/lang/String;", "")]
+		public string Name () => (string) JavaRuntime.Call (Handle, "name");
+	}
+
+	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
+	public sealed partial class Boolean : Object
+	{
+		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("booleanValue", "()Z", "")]
+		public bool BooleanValue () => JavaRuntime.As<bool> (JavaRuntime.Call (Handle, "booleanValue"));
+	}
+
+	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
+	public abstract partial class Number : Object
+	{
+		protected Number () { }
+
+		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("doubleValue", "()D", "")]
+		public virtual double DoubleValue () => JavaRuntime.As<double> (JavaRuntime.Call (Handle, "doubleValue"));
+
+		[Register ("intValue", "()I", "")]
+		public virtual int IntValue () => JavaRuntime.As<int> (JavaRuntime.Call (Handle, "intValue"));
+
+		[Register ("longValue", "()J", "")]
+		public virtual long LongValue () => JavaRuntime.As<long> (JavaRuntime.Call (Handle, "longValue"));
+	}
+
+	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
+	public sealed partial class Double : Number
+	{
+		internal Double (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+	public sealed partial class Integer : Number
+	{
+		internal Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
+	public sealed partial class Class : Object, Java.Lang.Reflect.IType
+	{
+		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	public partial interface ICharSequence : IJavaObject, IJavaPeerable, IEnumerable<char>
+	{
+		string ToString ();
+	}
+
+	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
+	internal partial class ICharSequenceInvoker : Object, ICharSequence
+	{
+		public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public IEnumerator<char> GetEnumerator () => ToString ().GetEnumerator ();
+
+		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
+	}
+}
+
+namespace Java.Lang.Annotation
+{
+	[Register ("java/lang/annotation/Annotation", "", "")]
+	public partial interface IAnnotation : IJavaObject, IJavaPeerable
+	{
+	}
+}
+
+namespace Java.Lang.Reflect
+{
+	[Register ("java/lang/reflect/Type", "", "")]
+	public partial interface IType : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("java/lang/reflect/Field", DoNotGenerateAcw = true)]
+	public sealed partial class Field : Java.Lang.Object
+	{
+		internal Field (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Java.Math
+{
+	[Register ("java/math/BigDecimal", DoNotGenerateAcw = true)]
+	public partial class BigDecimal : Java.Lang.Number
+	{
+		readonly double value;
+
+		protected BigDecimal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public BigDecimal (double val)
+		{
+			value = val;
+		}
+
+		[Register ("doubleValue", "()D", "")]
+		public override double DoubleValue () => ReferenceEquals (JavaRuntime.Lookup (Handle), this) ? value : base.DoubleValue ();
+
+		[Register ("toString", "()Ljava/lang/String;", "")]
+		public override string ToString () => ReferenceEquals (JavaRuntime.Lookup (Handle), this) ? value.ToString (System.Globalization.CultureInfo.InvariantCulture) : base.ToString ();
+	}
+
+	[Register ("java/math/BigInteger", DoNotGenerateAcw = true)]
+	public partial class BigInteger : Java.Lang.Number
+	{
+		protected BigInteger (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Java.Util
+{
+	[Register ("java/util/Date", DoNotGenerateAcw = true)]
+	public partial class Date : Java.Lang.Object
+	{
+		readonly long time;
+
+		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Date (long date)
+		{
+			time = date;
+		}
+
+		/// <summary>Milliseconds since 1970-01-01 UTC.</summary>
+		public virtual long Time {
+			[Register ("getTime", "()J", "")]
+			get => ReferenceEquals (JavaRuntime.Lookup (Handle), this) ? time : JavaRuntime.As<long> (JavaRuntime.Call (Handle, "getTime"));
+		}
+	}
+
+	[Register ("java/util/Currency", DoNotGenerateAcw = true)]
+	public sealed partial class Currency : Java.Lang.Object
+	{
+		internal Currency (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Java.Util.Concurrent
+{
+	[Register ("java/util/concurrent/CountDownLatch", DoNotGenerateAcw = true)]
+	public partial class CountDownLatch : Java.Lang.Object
+	{
+		protected CountDownLatch (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Java.IO
+{
+	[Register ("java/io/Closeable", "", "")]
+	public partial interface ICloseable : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("java/io/File", DoNotGenerateAcw = true)]
+	public partial class File : Java.Lang.Object
+	{
+		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/io/InputStream", DoNotGenerateAcw = true)]
+	public abstract partial class InputStream : Java.Lang.Object
+	{
+		protected InputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]
+	public abstract partial class OutputStream : Java.Lang.Object
+	{
+		protected OutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/io/ObjectOutputStream", DoNotGenerateAcw = true)]
+	public partial class ObjectOutputStream : OutputStream
+	{
+		protected ObjectOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Kotlin
+{
+	[Register ("kotlin/Function", "", "")]
+	public partial interface IFunction : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("kotlin/Pair", DoNotGenerateAcw = true)]
+	public sealed partial class Pair : Java.Lang.Object
+	{
+		internal Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Kotlin.Reflect
+{
+	[Register ("kotlin/reflect/KClass", "", "")]
+	public partial interface IKClass : IJavaObject, IJavaPeerable
+	{
+	}
+}
+
+namespace Kotlin.Jvm.Functions
+{
+	[Register ("kotlin/jvm/functions/Function0", "", "Kotlin.Jvm.Functions.IFunction0Invoker")]
+	public partial interface IFunction0 : Kotlin.IFunction
+	{
+		[Register ("invoke", "()Ljava/lang/Object;", "GetInvokeHandler:Kotlin.Jvm.Functions.IFunction0Invoker")]
+		Java.Lang.Object Invoke ();
+	}
+
+	[Register ("kotlin/jvm/functions/Function1", "", "Kotlin.Jvm.Functions.IFunction1Invoker")]
+	public partial interface IFunction1 : Kotlin.IFunction
+	{
+		[Register ("invoke", "(Ljava/lang/Object;)Ljava/lang/Object;", "GetInvoke_Ljava_lang_Object_Handler:Kotlin.Jvm.Functions.IFunction1Invoker")]
+		Java.Lang.Object Invoke (Java.Lang.Object p0);
+	}
+}
+
+namespace Org.Json
+{
+	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
+	public partial class JSONObject : Java.Lang.Object
+	{
+		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
