@@ -153,8 +153,6 @@ namespace Java.Interop
 		{
 			for (; t != null; t = t.BaseType)
 				yield return t;
-			foreach (var i in t?.GetInterfaces () ?? Type.EmptyTypes)
-				yield return i;
 		}
 
 		/// <summary>The JNI names a value answers to, its own class first.</summary>
