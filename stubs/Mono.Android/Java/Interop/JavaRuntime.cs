@@ -106,7 +106,7 @@ namespace Java.Interop
 				}
 			}
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
-				if (!scanned.Add (a) || (a != typeof (JavaRuntime).Assembly && !a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android")))
+				if (!scanned.Add (a) || a.IsDynamic || (a != typeof (JavaRuntime).Assembly && !a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android")))
 					continue;
 				Type[] types;
 				try {
