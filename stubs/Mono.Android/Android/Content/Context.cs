@@ -3,5 +3,12 @@ namespace Android.Content
 {
 	public abstract partial class Context : Java.Lang.Object
 	{
+		/// <summary>
+		/// Starts the activity the intent names (on the main thread, after the current work).
+		/// </summary>
+		public virtual void StartActivity(Intent intent)
+		{
+			Android.App.ActivityThread.Start(intent);
+		}
 	}
 }
