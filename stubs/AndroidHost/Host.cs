@@ -154,9 +154,16 @@ namespace AndroidHost
 				}
 				Walk(page, null);
 			}
-			else if (TopActivity != null)
+			else if (TopActivity is IHostScreen screen)
 			{
-				_lines.Add(("== " + TopActivity + " ==", null));
+				foreach (string line in screen.ScreenLines())
+				{
+					_lines.Add((line, () => screen.Tap(line)));
+				}
+				if (_lines.Count > 0)
+				{
+					_lines[0] = ("== " + _lines[0].text + " ==", _lines[0].tap);
+				}
 			}
 			StringBuilder text = new StringBuilder();
 			foreach ((string line, Action _) in _lines)
@@ -293,8 +300,9 @@ namespace AndroidHost
 			Type renderer = Registrar.Registered.GetHandlerType(top.GetType());
 			if (renderer != null && typeof(PageRenderer).IsAssignableFrom(renderer) && !_rendered.TryGetValue(top, out _))
 			{
-				_rendered.Add(top, Activator.CreateInstance(renderer, (Context)TopActivity));
-				((PageRenderer)_rendered.GetValue(top, null)).SetElement(top);
+				PageRenderer created = (PageRenderer)Activator.CreateInstance(renderer, (Context)TopActivity);
+				_rendered.Add(top, created);
+				created.SetElement(top);
 			}
 			top.IsPlatformEnabled = true;
 			Xamarin.Forms.Page main = Application.Current.MainPage;
