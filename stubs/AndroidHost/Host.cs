@@ -54,6 +54,7 @@ namespace AndroidHost
 			ActivityThread.Reset();
 			MessagingCenter.Subscribe<Xamarin.Forms.Page, AlertArguments>(this, Xamarin.Forms.Page.AlertSignalName, (page, args) =>
 				_dialogs.Add(new Dialog(args.Title, args.Message, new[] { args.Accept, args.Cancel }.Where(b => b != null).ToList(), b => args.SetResult(b == args.Accept), () => args.SetResult(false))));
+			OnStarting();
 			Assembly.Load("Transit.App");
 			Type launcher = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
 				.First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
@@ -61,6 +62,12 @@ namespace AndroidHost
 			Settle();
 			return this;
 		}
+
+		/// <summary>
+		/// Starts what the app talks to (stand-in servers, devices) before the app; implemented in
+		/// partial files of Host.
+		/// </summary>
+		partial void OnStarting();
 
 		/// <summary>
 		/// Taps the alert button, button, list row or tappable element showing this text (exact
