@@ -14,7 +14,6 @@ using Android.OS;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
-using Activity = Android.App.Activity;
 using Application = Xamarin.Forms.Application;
 
 namespace AndroidHost
