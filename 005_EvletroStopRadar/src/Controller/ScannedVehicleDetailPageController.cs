@@ -61,12 +61,12 @@ namespace Evletro.StopRadar.Controller
                 EvletroLogger.d("Stop call sent");
                 // If the vehicle or its connectible is null, no request is sent and no dialog
                 // appears.
-                _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.STOP_CALL, (bool result) =>
+                _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.StopRequestCode, (bool result) =>
                 {
                     if (result)
                     {
                         EvletroLogger.d("Stop call success");
-                        ShowSuccessInfo(TrackingConnectibleServiceCode.STOP_CALL);
+                        ShowSuccessInfo(TrackingConnectibleServiceCode.StopRequestCode);
                         // Flags and listener forwarding only happen while a listener is attached.
                         // Without one, success changes no state.
                         if (ControllerListener != null)
@@ -78,7 +78,7 @@ namespace Evletro.StopRadar.Controller
                     else
                     {
                         EvletroLogger.d("Stop call failed");
-                        ShowError(TrackingConnectibleServiceCode.STOP_CALL);
+                        ShowError(TrackingConnectibleServiceCode.StopRequestCode);
                     }
                 });
             }
@@ -88,7 +88,7 @@ namespace Evletro.StopRadar.Controller
                 EvletroLogger.d("Stop call sent");
                 // Exit aid is only requested from inside the stop-call callback, so it is sent
                 // after the stop call has answered, whatever that answer was.
-                _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.STOP_CALL, (bool result) =>
+                _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.StopRequestCode, (bool result) =>
                 {
                     if (result)
                     {
@@ -104,16 +104,16 @@ namespace Evletro.StopRadar.Controller
                         EvletroLogger.d("Stop call failed");
                         // A failed stop call is reported under the exit-aid label, since that is
                         // the service the rider asked for.
-                        ShowError(TrackingConnectibleServiceCode.EXIT_AID);
+                        ShowError(TrackingConnectibleServiceCode.ServiceRequestCode);
                     }
 
                     EvletroLogger.d("Service/ExitAid sent");
-                    _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.EXIT_AID, (bool exitAidResult) =>
+                    _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.ServiceRequestCode, (bool exitAidResult) =>
                     {
                         if (exitAidResult)
                         {
                             EvletroLogger.d("Service/ExitAid success");
-                            ShowSuccessInfo(TrackingConnectibleServiceCode.EXIT_AID);
+                            ShowSuccessInfo(TrackingConnectibleServiceCode.ServiceRequestCode);
                             if (ControllerListener != null)
                             {
                                 Departure.ScannedVehicleViewModel.IsExitAidActive = true;
@@ -123,7 +123,7 @@ namespace Evletro.StopRadar.Controller
                         else
                         {
                             EvletroLogger.d("Service/ExitAid failed");
-                            ShowError(TrackingConnectibleServiceCode.EXIT_AID);
+                            ShowError(TrackingConnectibleServiceCode.ServiceRequestCode);
                         }
                     });
                 });
@@ -132,7 +132,7 @@ namespace Evletro.StopRadar.Controller
             {
                 _errorShown = false;
                 EvletroLogger.d("Stop call sent");
-                _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.STOP_CALL, (bool result) =>
+                _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.StopRequestCode, (bool result) =>
                 {
                     if (result)
                     {
@@ -146,14 +146,14 @@ namespace Evletro.StopRadar.Controller
                     else
                     {
                         EvletroLogger.d("Stop call failed");
-                        ShowError(TrackingConnectibleServiceCode.DOOR_FINDER);
+                        ShowError(TrackingConnectibleServiceCode.DoorSignalRequest);
                     }
 
                     EvletroLogger.d("Service/ExitAid sent");
                     // Same chain as exit aid: stop call, then exit aid, then door finder, each
                     // sent from the previous callback. Intermediate failures are all shown under
                     // the door-finder label.
-                    _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.EXIT_AID, (bool exitAidResult) =>
+                    _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.ServiceRequestCode, (bool exitAidResult) =>
                     {
                         if (exitAidResult)
                         {
@@ -167,16 +167,16 @@ namespace Evletro.StopRadar.Controller
                         else
                         {
                             EvletroLogger.d("Service/ExitAid failed");
-                            ShowError(TrackingConnectibleServiceCode.DOOR_FINDER);
+                            ShowError(TrackingConnectibleServiceCode.DoorSignalRequest);
                         }
 
                         EvletroLogger.d("Door finder sent");
-                        _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.DOOR_FINDER, (bool doorFinderResult) =>
+                        _vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.DoorSignalRequest, (bool doorFinderResult) =>
                         {
                             if (doorFinderResult)
                             {
                                 EvletroLogger.d("Door finder success");
-                                ShowSuccessInfo(TrackingConnectibleServiceCode.DOOR_FINDER);
+                                ShowSuccessInfo(TrackingConnectibleServiceCode.DoorSignalRequest);
                                 if (ControllerListener != null)
                                 {
                                     Departure.ScannedVehicleViewModel.IsDoorFinderActive = true;
@@ -186,7 +186,7 @@ namespace Evletro.StopRadar.Controller
                             else
                             {
                                 EvletroLogger.d("Door finder failed");
-                                ShowError(TrackingConnectibleServiceCode.DOOR_FINDER);
+                                ShowError(TrackingConnectibleServiceCode.DoorSignalRequest);
                             }
                         });
                     });

@@ -327,7 +327,7 @@ namespace Evletro.StopRadar.Controller
                 // The three requests run strictly one after another: stop call, then exit aid,
                 // then door guidance. Each one starts even if the one before it failed. If the
                 // vehicle or Connectible is null, nothing is sent and nothing is shown.
-                vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.Stop, result =>
+                vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.StopRequestCode, result =>
                 {
                     if (result)
                     {
@@ -339,7 +339,7 @@ namespace Evletro.StopRadar.Controller
                     }
 
                     EvletroLogger.d("Service/ExitAid sent");
-                    vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.ExitAid, result2 =>
+                    vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.ServiceRequestCode, result2 =>
                     {
                         if (result2)
                         {
@@ -354,7 +354,7 @@ namespace Evletro.StopRadar.Controller
                         }
 
                         EvletroLogger.d("Door finder sent");
-                        vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.Door, result3 =>
+                        vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.DoorSignalRequest, result3 =>
                         {
                             if (result3)
                             {
@@ -371,7 +371,7 @@ namespace Evletro.StopRadar.Controller
                             {
                                 // An alert is shown only for a failed door request. Stop and
                                 // exit-aid failures are only logged.
-                                ShowError(TrackingConnectibleServiceCode.Door);
+                                ShowError(TrackingConnectibleServiceCode.DoorSignalRequest);
                                 EvletroLogger.d("Door finder failed");
                             }
                         });
@@ -385,7 +385,7 @@ namespace Evletro.StopRadar.Controller
                 var depVM = (DepartureVehicleModel) cmd.GetParameter(Parameters.ScannedVehicle);
                 var vehicle = depVM.ScannedVehicleViewModel.Vehicle;
 
-                vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.Stop, result =>
+                vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.StopRequestCode, result =>
                 {
                     if (result)
                     {
@@ -395,7 +395,7 @@ namespace Evletro.StopRadar.Controller
                     }
                     else
                     {
-                        ShowError(TrackingConnectibleServiceCode.Stop);
+                        ShowError(TrackingConnectibleServiceCode.StopRequestCode);
                         EvletroLogger.d("Stop call failed");
                     }
                 });
@@ -415,7 +415,7 @@ namespace Evletro.StopRadar.Controller
             if (ControllerListener != null)
             {
                 EvletroCommand cmd = new EvletroCommand(EvletroCommandAction.SHOW_ALERTDIALOG);
-                // The title is built from a key per service code, for example "StopRadar_Stop",
+                // The title is built from a key per service code, for example "StopRadar_StopRequestCode",
                 // followed by the generic failure text.
                 cmd.SetParameter(EvletroCommandParameter.TITLE, I18n.Get("StopRadar_" + code.ToString()) + " " + I18n.Get("StopRadar_RequestFailed"));
                 ControllerListener.OnCommandTriggered(this, cmd);
@@ -745,7 +745,7 @@ namespace Evletro.StopRadar.Controller
 
             public MockConnectible()
             {
-                Services = new ITrackingConnectibleService[] { new MockConnectibleService(TrackingConnectibleServiceCode.Door, "Door"), new MockConnectibleService(TrackingConnectibleServiceCode.ExitAid, "Service"), new MockConnectibleService(TrackingConnectibleServiceCode.Stop, "Stop") };
+                Services = new ITrackingConnectibleService[] { new MockConnectibleService(TrackingConnectibleServiceCode.DoorSignalRequest, "Door"), new MockConnectibleService(TrackingConnectibleServiceCode.ServiceRequestCode, "Service"), new MockConnectibleService(TrackingConnectibleServiceCode.StopRequestCode, "Stop") };
             }
 
             public void RequestService(int code, Action<bool> callback)

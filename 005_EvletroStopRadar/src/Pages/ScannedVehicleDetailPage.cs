@@ -120,8 +120,8 @@ namespace Evletro.StopRadar.Pages
                     // The setting is read again here, not captured with the message, so a change
                     // while the dialog is open would send a command that differs from the text
                     // shown.
-                    EvletroCommand cmd = "1".Equals(ProfileManager.Instance.GetAppSetting("AccessibilityEnabled")) ? new EvletroCommand(ScannedVehicleDetailPageController.Actions.DoorFinderClicked)
-                                          : new EvletroCommand(ScannedVehicleDetailPageController.Actions.StopCallClicked);
+                    EvletroCommand cmd = "1".Equals(ProfileManager.Instance.GetAppSetting("AccessibilityEnabled")) ? new EvletroCommand(Actions.DoorFinderClicked)
+                                          : new EvletroCommand(Actions.StopCallClicked);
                     // A null source is passed because the request comes from this page's dialog
                     // rather than from another controller.
                     _controller.OnCommandTriggered(null, cmd);

@@ -42,7 +42,7 @@ namespace Evletro.StopRadar.ViewModels
 		/// <summary>
 		/// True only if a Doorfinder service is listed. A null anywhere in the chain gives false.
 		/// </summary>
-		public bool HasDoorfinderService => _vehicle?.Connectible?.Services?.Any(s => s.Code == TrackingConnectibleServiceCode.Doorfinder) == true;
+		public bool HasDoorfinderService => _vehicle?.Connectible?.Services?.Any(s => s.Code == TrackingConnectibleServiceCode.DoorSignalRequest) == true;
 
         public ScannedVehicleViewModel(ITrackingEventVehicleInfo vehicle)
         {
