@@ -1,7 +1,17 @@
 using System.Collections.Generic;
 using Com.Evletro.Common.Page;
 using Com.Evletro.Common.Util;
+using Com.Evletro.Companion.Efa.Views.Departures;
+using Com.Evletro.Companion.Efa.Views.Tickets;
+using Com.Evletro.Companion.Efa.Views.Trips;
+using Com.Evletro.Companion.ViewModels.ModeSharing;
+using Com.Evletro.Companion.Views.ModeSharing;
+using Evletro.Companion.Efa.Views.Point;
 using Xamarin.Forms;
+using ZalneDor;
+using ZalneDor.Util;
+using ZalneDor.ViewModels;
+using ZalneDor.Views;
 using SidebarMenuEntry = Com.Evletro.Common.Util.AppConfig.SidebarMenuEntry;
 
 namespace Transit
@@ -30,9 +40,31 @@ namespace Transit
 			GlobalDataManager.Instance.ApplicationResources = Resources;
 
 			// The app's configuration: customizers and services go into AppConfig.Instance here.
+			// The app's customizations (006): customizers into their AppConfig slots, views and
+			// helpers into the template types the framework's factories (CreateInstance) build.
+			AppConfig.Instance.TicketingCustomizer = new SYTARATicketingCustomizer();
+			AppConfig.Instance.ModeSharingManager = new SYTARAModeSharingManager();
+			AppConfig.Instance.ModeSharingQRCodeVehicleIDExtractor = new SYTARAModeSharingQRCodeVehicleIDExtractor();
+			AppConfig.Instance.OdvNamingCustomizer = new SYTARAOdvNamingCustomizer();
+			AppConfig.Instance.MapIconHelper = new ZalneDorMapIconHelper();
+			AppConfig.Instance.SettingsPageCustomizer = new SYTARASettingsPageCustomizer();
+			AppConfig.Instance.Keys = new SYTARAKeys();
+			TripEventTimeHelper.TEMPLATE_TYPE = typeof(SYTARATripEventTimeHelper);
+			TripEventVisualizer.TEMPLATE_TYPE = typeof(SYTARATripEventVisualizer);
+			TripDetailContextMenu.TEMPLATE_TYPE = typeof(SYTARATripDetailContextMenu);
+			DepartureView.TEMPLATE_TYPE = typeof(SYTARADepartureView);
+			TicketListView.TEMPLATE_TYPE = typeof(SYTARATicketListView);
+			OdvMapDetailView.TEMPLATE_TYPE = typeof(SYTARAOdvMapDetailView);
+			BottomModeSharerContentView.TEMPLATE_TYPE = typeof(SYTARABottomModeSharerContentView);
+			BottomParkObjContentView.TEMPLATE_TYPE = typeof(SYTARABottomParkObjContentView);
+			SharingActiveRentalViewModel.TEMPLATE_TYPE = typeof(SYTARASharingActiveRentalViewModel);
+			SharingSingleVehicleRentalView.TEMPLATE_TYPE = typeof(SYTARASharingSingleVehicleRentalView);
+			SharingStartRentalView.TEMPLATE_TYPE = typeof(SYTARASharingStartRentalView);
+
 			AppConfig.Instance.SidebarMenuEntries = new List<SidebarMenuEntry>
 			{
 				// Sidebar sections, in display order.
+				new SYTARAFairtiqSidebarEntry(),
 			};
 
 			MainPage = new SidebarPage();

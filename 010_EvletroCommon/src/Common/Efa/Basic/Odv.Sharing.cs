@@ -11,16 +11,10 @@ namespace Com.Evletro.Common.Efa.Basic
 		/// <summary>Provider or object type, e.g. "frelo", "stadtmobil", "parking", "stop".</summary>
 		public string Type { get; set; }
 
-		public string PlaceName { get; set; }
-
 		public string PlatformString { get; set; }
 
 		/// <summary>Key of the sharing station behind this point.</summary>
 		public string ForeignKey { get; set; }
-
-		public double Latitude { get; set; }
-
-		public double Longitude { get; set; }
 
 		/// <summary>Sharing or park-and-ride details, null for plain stops.</summary>
 		public CoordInfoDetail CoordInfoDetail { get; set; }

@@ -5,7 +5,6 @@ namespace Com.Evletro.Common.Comm.REST.Model.ModeSharing { internal static class
 namespace Com.Evletro.Common.Connectivity { internal static class NamespaceMarker { } }
 namespace Com.Evletro.Common.Converters { internal static class NamespaceMarker { } }
 namespace Com.Evletro.Common.Efa.Connections { internal static class NamespaceMarker { } }
-namespace Com.Evletro.Common.Http { internal static class NamespaceMarker { } }
 namespace Com.Evletro.Common.Util.Logger { internal static class NamespaceMarker { } }
 namespace Com.Evletro.Companion.Efa.ViewModels.Point { internal static class NamespaceMarker { } }
 namespace Com.Evletro.StopRadar.Util { internal static class NamespaceMarker { } }
