@@ -49,7 +49,8 @@ public partial class AppConfig
 
 	public bool TripEvents_ShiftTripEnabled { get; set; } = true;
 
-	public Dictionary<string, EfaConfig> EfaConfigs { get; set; } = new Dictionary<string, EfaConfig>();
+	/// <summary>Timetable server profiles by key (ProfileManager.GetActiveEfaKey); holds the default one.</summary>
+	public Dictionary<string, EfaConfig> EfaConfigs { get; set; } = new Dictionary<string, EfaConfig> { [Com.Evletro.Common.Profile.ProfileManager.DefaultEfaKey] = new EfaConfig() };
 
 	public bool TimetableRequest_EnableDownload { get; set; } = true;
 
