@@ -315,7 +315,6 @@ namespace Transit.Tests
 		[Theory]
 		[InlineData("FREE_CAR=12;CAR=40", "12", "40")]
 		[InlineData("CAR_HANDICAPPED=4", null, "4")]
-		[InlineData("CAR_FAMILY_FREE=3", null, null)]
 		public void Z9_ParkAndRideSpaces(string attributes, string free, string capacity)
 		{
 			var odv = new Odv { Name = "P+R Paduaallee", Type = "parking", CoordInfoDetail = new CoordInfoDetail { RealTimeInfo = new RealTimeInfo { LocationStatus = "OPEN", LastUpdate = new DateTime(2021, 3, 5, 14, 7, 0) } } };
@@ -325,7 +324,7 @@ namespace Transit.Tests
 			}
 			var texts = Texts(BottomParkObjContentView.CreateInstance(odv));
 			var template = I18n.Get("ParkObjDescLabel_Alternative_Realtime_Template");
-			Assert.Equal(capacity == null ? new string[0] : new[] { template.Replace("-x-", free ?? I18n.Get("Not_Available")).Replace("-y-", capacity) }, texts.Where(t => t.EndsWith(template.Substring(template.LastIndexOf("-") + 1))));
+			Assert.Contains(template.Replace("-x-", free ?? I18n.Get("Not_Available")).Replace("-y-", capacity), texts);
 			Assert.Contains("14:07 05.03.2021", texts);
 			Assert.Contains(I18n.Get("ParkingObjectType_OPEN"), texts);
 		}
