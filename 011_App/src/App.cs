@@ -33,6 +33,7 @@ namespace Transit
 			AppConfig.Instance.SidebarMenuEntries = new List<SidebarMenuEntry>
 			{
 				// Sidebar sections, in display order.
+				new SidebarMenuEntry("StopRadar", typeof(Evletro.StopRadar.Pages.StopRadarPage), null),
 			};
 
 			MainPage = new SidebarPage();
