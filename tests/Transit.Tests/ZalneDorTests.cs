@@ -22,6 +22,7 @@ using Evletro.Companion.Efa.Views.Point;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
+using AndroidHost;
 using I18n = Com.Evletro.Common.I18n.I18n;
 
 namespace Transit.Tests
@@ -30,19 +31,18 @@ namespace Transit.Tests
 	/// The app's customizations (006, jobs Z1-Z13), each reached through the framework slot or
 	/// factory that the started app filled.
 	/// </summary>
-	public class ZalneDorTests
+	public class ZalneDorTests : IClassFixture<ZalneDorTests.StartedApp>
 	{
-		private static readonly Application StartedApp = StartApp();
+		private readonly Host _host;
 
-		public ZalneDorTests()
+		public ZalneDorTests(StartedApp app)
 		{
-			Assert.NotNull(StartedApp);
+			_host = app.Host;
 		}
 
-		private static Application StartApp()
+		public class StartedApp
 		{
-			Xamarin.Forms.Forms.Init(null, null);
-			return new Transit.App();
+			public Host Host { get; } = new Host().Start();
 		}
 
 		private static IEnumerable<Element> Tree(Element element)
@@ -60,7 +60,20 @@ namespace Transit.Tests
 			return new DateTime(2021, 3, 5, hour, minute, 0).Ticks / TimeSpan.TicksPerMillisecond;
 		}
 
-		private static Xamarin.Forms.Page TopPage => StartedApp.MainPage.Navigation.NavigationStack.Last();
+		private Xamarin.Forms.Page TopPage
+		{
+			get
+			{
+				_host.Pump(0);
+				return _host.TopPage;
+			}
+		}
+
+		private void BackToMenu()
+		{
+			NavigationManager.Instance.ClearNavigationStack();
+			_host.Pump(0);
+		}
 
 		[Theory]
 		[InlineData("Einzelfahrschein", "Einzelfahrschein", 2.5f, "Ticket", true)]
@@ -120,10 +133,10 @@ namespace Transit.Tests
 			rent.SendClicked();
 			Assert.IsType<ModeSharingVehicleSelectionPage>(TopPage);
 			Assert.Contains("st-17", Texts(TopPage));
-			NavigationManager.Instance.ClearNavigationStack();
+			BackToMenu();
 		}
 
-		private static (List<string> offered, EvletroEventArgs raised) ShowContextMenu(TripEvent tripEvent, string chosenKey)
+		private (List<string> offered, EvletroEventArgs raised) ShowContextMenu(TripEvent tripEvent, string chosenKey)
 		{
 			var offered = new List<string>();
 			EvletroEventArgs raised = null;
@@ -137,7 +150,7 @@ namespace Transit.Tests
 			{
 				var menu = TripDetailContextMenu.CreateInstance(tripEvent, TripEventVisualizer.TripEventType.REGULAR);
 				menu.ContextMenuEventTriggered += (s, e) => raised = e;
-				menu.ShowAsync(StartedApp.MainPage).Wait(1000);
+				menu.ShowAsync(_host.TopPage).Wait(1000);
 			}
 			finally
 			{
@@ -194,16 +207,17 @@ namespace Transit.Tests
 		public void Z5_FairTiqLandingPageFromTheSidebar()
 		{
 			ProfileManager.Instance.RemoveAppSetting("FairTiq_DontShowLandingPage");
-			NavigationManager.Instance.SwitchToSection("SYTARAFairTiq");
-			var page = TopPage;
-			Assert.Equal(I18n.Get("Title_Fairtiq"), page.Title);
-			Assert.Equal("https://www.transit-operator.example/boarding-app", ((UrlWebViewSource)Tree(page).OfType<EvletroWebView>().Single().Source).Url);
+			Assert.True(_host.Tap(I18n.Get("Sidebar_SYTARAFairTiq")));
+			var screen = _host.Screen();
+			Assert.StartsWith("== " + I18n.Get("Title_Fairtiq") + " ==", screen);
+			Assert.Contains("[web https://www.transit-operator.example/boarding-app]", screen);
+			Assert.Contains(I18n.Get("Fairtiq_DontShowAgain"), screen);
 
-			Tree(page).OfType<Switch>().Single().IsToggled = true;
+			Assert.True(_host.Tap("[switch off]"));
 			Assert.True(ProfileManager.Instance.HasAppSetting("FairTiq_DontShowLandingPage"));
 			AppConfig.Instance.SettingsPageCustomizer.ResetCustomSettings();
 			Assert.False(ProfileManager.Instance.HasAppSetting("FairTiq_DontShowLandingPage"));
-			NavigationManager.Instance.ClearNavigationStack();
+			BackToMenu();
 		}
 
 		[Theory]
@@ -309,7 +323,7 @@ namespace Transit.Tests
 			button?.SendClicked();
 			Assert.Equal(shown == "station", sheet.Content is Com.Evletro.Companion.Views.ModeSharing.SharingVehicleStationDetailView);
 			Assert.Equal(shown == "booking", TopPage is ModeSharingBookingPage);
-			NavigationManager.Instance.ClearNavigationStack();
+			BackToMenu();
 		}
 
 		[Theory]
