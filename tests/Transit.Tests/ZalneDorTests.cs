@@ -206,8 +206,9 @@ namespace Transit.Tests
 		[Fact]
 		public void Z5_FairTiqLandingPageFromTheSidebar()
 		{
+			var sidebarEntry = I18n.Get("Sidebar_SYTARAFairTiq");
 			ProfileManager.Instance.RemoveAppSetting("FairTiq_DontShowLandingPage");
-			Assert.True(_host.Tap(I18n.Get("Sidebar_SYTARAFairTiq")));
+			Assert.True(_host.Tap(sidebarEntry));
 			var screen = _host.Screen();
 			Assert.StartsWith("== " + I18n.Get("Title_Fairtiq") + " ==", screen);
 			Assert.Contains("[web https://www.transit-operator.example/boarding-app]", screen);
@@ -215,8 +216,15 @@ namespace Transit.Tests
 
 			Assert.True(_host.Tap("[switch off]"));
 			Assert.True(ProfileManager.Instance.HasAppSetting("FairTiq_DontShowLandingPage"));
+			BackToMenu();
+			// Kept: the page now hands straight on to the FairTiq app, without its web page.
+			_host.Tap(sidebarEntry);
+			Assert.DoesNotContain("[web ", _host.Screen());
+			BackToMenu();
+
 			AppConfig.Instance.SettingsPageCustomizer.ResetCustomSettings();
-			Assert.False(ProfileManager.Instance.HasAppSetting("FairTiq_DontShowLandingPage"));
+			_host.Tap(sidebarEntry);
+			Assert.Contains("[web ", _host.Screen());
 			BackToMenu();
 		}
 
@@ -227,14 +235,14 @@ namespace Transit.Tests
 		public void Z5_WebViewHandsTheLaunchUrlToTheBrowser(string url, bool cancelled, bool launched)
 		{
 			ProfileManager.Instance.RemoveAppSetting("FairTiq_DontShowLandingPage");
-			var page = (EvletroContentPage)AppConfig.Instance.SidebarMenuEntries.Single(e => e.Key == "SYTARAFairTiq").CreatePage();
-			page.OnNavigatedTo(NavigationMode.New, null);
+			_host.Tap(I18n.Get("Sidebar_SYTARAFairTiq"));
 			var args = new WebNavigatingEventArgs(WebNavigationEvent.NewPage, null, url);
-			var webView = (IWebViewController)Tree(page).OfType<EvletroWebView>().Single();
+			var webView = (IWebViewController)Tree(_host.TopPage).OfType<EvletroWebView>().Single();
 			// Xamarin.Essentials' net10.0 build has no Browser: a launch ends in its exception.
 			var launch = Record.Exception(() => webView.SendNavigating(args));
 			Assert.Equal(launched, launch is Xamarin.Essentials.NotImplementedInReferenceAssemblyException);
 			Assert.Equal(cancelled, args.Cancel);
+			BackToMenu();
 		}
 
 		[Theory]
