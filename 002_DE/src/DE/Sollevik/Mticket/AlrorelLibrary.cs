@@ -59,7 +59,7 @@ namespace DE.Sollevik.Mticket
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='de.sollevik.mticket']/class[@name='AlrorelLibrary']/constructor[@name='AlrorelLibrary' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public AlrorelLibrary () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AlrorelLibrary () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the Java object already exists and this managed peer is being
 			// attached to it. Creating a second Java instance here would orphan the first one.

@@ -6,7 +6,7 @@ using Java.Util.Concurrent;
 namespace DE.Sollevik.Mticket.Services.Sync.Tickets {
 	// Metadata.xml XPath class reference: path="/api/package[@name='de.sollevik.mticket.services.sync.tickets']/class[@name='TicketDownloadService']"
 	[global::Android.Runtime.Register ("de/sollevik/mticket/services/sync/tickets/TicketDownloadService", DoNotGenerateAcw=true)]
-	public class TicketDownloadService : global::DE.Sollevik.Mticket.Services.Sync.Tickets.BaseHttpService, global::DE.Sollevik.Mticket.Manager.User.AlrorelLibraryLoginEventManager.IAlrorelLibraryLoginEventListener {
+	public class TicketDownloadService : global::DE.Sollevik.Mticket.Services.BaseHttpService, global::DE.Sollevik.Mticket.IAlrorelLibraryLoginEventListener {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='de.sollevik.mticket.services.sync.tickets']/class[@name='TicketDownloadService']/field[@name='RESULT_ALL_TICKETS_FINISHED']"
 		[Register ("RESULT_ALL_TICKETS_FINISHED")]

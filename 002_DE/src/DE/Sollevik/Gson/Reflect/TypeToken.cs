@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace DE.Sollevik.Gson.Reflect
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='de.sollevik.gson.reflect']/class[@name='TypeToken']"
+	[global::Android.Runtime.Register ("de/sollevik/gson/reflect/TypeToken", DoNotGenerateAcw=true)]
+	public class TypeToken : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("de/sollevik/gson/reflect/TypeToken", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (TypeToken); }
+		}
+
+		protected TypeToken (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

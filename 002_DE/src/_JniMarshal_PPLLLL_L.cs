@@ -1,0 +1,6 @@
+using System;
+
+/// <summary>
+/// Native callback signature: env, class, object reference, object reference, object reference, object reference. Returns an object reference.
+/// </summary>
+internal delegate IntPtr _JniMarshal_PPLLLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
