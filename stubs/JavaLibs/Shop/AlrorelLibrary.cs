@@ -1,0 +1,246 @@
+// Stand-in for the shop SDK de.sollevik.mticket (billing and sign-in): the Java side of
+// de/sollevik/mticket/AlrorelLibrary. Products come from a catalogue file per backend
+// (Shop/Catalogue/<backend>.json beside this assembly); a purchase ends unpaid; nobody is signed in.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.Json;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Java.Interop;
+
+namespace JavaLibs.Shop
+{
+	[JavaSide("de/sollevik/mticket/AlrorelLibrary")]
+	public static class AlrorelLibrary
+	{
+		/// <summary>
+		/// Code passed to onProductSyncFailed when the backend has no catalogue.
+		/// </summary>
+		public const int SyncErrorUnknownBackend = 404;
+
+		/// <summary>
+		/// Request code the shop's screens are started with.
+		/// </summary>
+		private const int LibraryRequestCode = 176;
+
+		private static readonly List<object> _productSyncListeners = new List<object>();
+		private static readonly List<object> _purchaseListeners = new List<object>();
+		private static readonly Dictionary<string, Intent> _locationPickerIntents = new Dictionary<string, Intent>();
+		private static string _backend;
+		private static Dictionary<string, string> _syncedProducts;
+		private static bool _nextPurchasePaid;
+
+		/// <summary>
+		/// The stop the location picker returned last (name, region, global id), null before.
+		/// </summary>
+		public static string PickedLocation { get; internal set; }
+
+		/// <summary>
+		/// For tests only: the next purchase is paid (onPurchaseFinished) instead of interrupted.
+		/// </summary>
+		public static void SetNextPurchasePaid()
+		{
+			_nextPurchasePaid = true;
+		}
+
+		public static void SetBackend(Context context, string backend)
+		{
+			if (backend != _backend)
+			{
+				_backend = backend;
+				_syncedProducts = null;
+			}
+		}
+
+		public static bool AddProductSyncEventListener(object listener)
+		{
+			return Add(_productSyncListeners, listener);
+		}
+
+		public static bool RemoveProductSyncEventListener(object listener)
+		{
+			return _productSyncListeners.Remove(listener);
+		}
+
+		public static bool AddPurchaseEventListener(object listener)
+		{
+			return Add(_purchaseListeners, listener);
+		}
+
+		public static bool RemovePurchaseEventListener(object listener)
+		{
+			return _purchaseListeners.Remove(listener);
+		}
+
+		public static bool HasSyncedProducts()
+		{
+			return _syncedProducts != null;
+		}
+
+		/// <summary>
+		/// Starts a sync of the backend's products; it finishes later on the main thread and tells the
+		/// sync listeners (failed when the backend has no catalogue).
+		/// </summary>
+		public static bool SyncProducts(Context context, bool silent)
+		{
+			string backend = _backend;
+			Looper.MainLooper.Post(() =>
+			{
+				Dictionary<string, string> products = Catalogue(backend);
+				if (products == null)
+				{
+					Notify(_productSyncListeners, "onProductSyncFailed", SyncErrorUnknownBackend);
+					return;
+				}
+				if (backend == _backend)
+				{
+					_syncedProducts = products;
+				}
+				Notify(_productSyncListeners, "onProductSyncFinished");
+			});
+			return true;
+		}
+
+		/// <summary>
+		/// Whether the shop sells the product (full or simple product data): its identifier is in the
+		/// synced catalogue.
+		/// </summary>
+		public static bool PurchaseableProduct(Context context, object productData)
+		{
+			return _syncedProducts != null && _syncedProducts.ContainsKey(ProductIdentifier(productData) ?? "");
+		}
+
+		public static int ShowProduct(Activity activity, object productData, bool standaloneScreen)
+		{
+			string id = ProductIdentifier(productData);
+			var lines = new List<string>();
+			if (IsInstance(productData, "de/sollevik/mticket/AlroRelMobileShopProductData"))
+			{
+				var zones = JavaRuntime.Call(productData, "getTMSTariffZoneIdentifiers") as IEnumerable<object>;
+				lines.Add("Zones: " + (zones == null ? "" : string.Join(", ", zones)));
+				lines.Add("From: " + LocationText(JavaRuntime.Call(productData, "getTMSStartLocation")));
+				lines.Add("To: " + LocationText(JavaRuntime.Call(productData, "getTMSDestinationLocation")));
+			}
+			ProductActivity.Pending = new ShopProduct(id, Price(id), lines);
+			return Show(activity, typeof(ProductActivity));
+		}
+
+		public static int ShowInfoScreen(Activity activity, bool standaloneScreen)
+		{
+			return Show(activity, typeof(InfoActivity));
+		}
+
+		public static void SetLocationPickerIntent(Context context, string backendKey, Intent intent)
+		{
+			_locationPickerIntents[backendKey ?? ""] = intent;
+		}
+
+		public static void SetLocationResult(Activity activity, object location)
+		{
+			PickedLocation = LocationText(location);
+		}
+
+		/// <summary>
+		/// The location picker intent the app handed over for the current backend (or for all).
+		/// </summary>
+		internal static Intent LocationPickerIntent
+			=> _locationPickerIntents.TryGetValue(_backend ?? "", out Intent intent) || _locationPickerIntents.TryGetValue("", out intent) ? intent : null;
+
+		internal static string CurrentBackend => _backend;
+
+		/// <summary>
+		/// The backend's products (identifier -> price), from its catalogue file; null when it has none.
+		/// </summary>
+		internal static Dictionary<string, string> Catalogue(string backend)
+		{
+			string path = Path.Combine(AppContext.BaseDirectory, "Shop", "Catalogue", (backend ?? "") + ".json");
+			if (backend == null || backend.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || !File.Exists(path))
+			{
+				return null;
+			}
+			using (JsonDocument doc = JsonDocument.Parse(File.ReadAllText(path)))
+			{
+				return doc.RootElement.GetProperty("products").EnumerateArray()
+					.ToDictionary(p => p.GetProperty("id").GetString(), p => p.GetProperty("price").GetString());
+			}
+		}
+
+		internal static string Price(string productId)
+		{
+			Dictionary<string, string> products = _syncedProducts ?? Catalogue(_backend);
+			return products != null && productId != null && products.TryGetValue(productId, out string price) ? price + " EUR" : "";
+		}
+
+		/// <summary>
+		/// The buy action of the product screen: unpaid (interrupted) unless a test set it paid.
+		/// </summary>
+		internal static void Buy()
+		{
+			if (_nextPurchasePaid)
+			{
+				_nextPurchasePaid = false;
+				Notify(_purchaseListeners, "onPurchaseFinished", true, false);
+			}
+			else
+			{
+				Notify(_purchaseListeners, "onPurchaseInterrupted");
+			}
+		}
+
+		internal static int Show(Activity activity, Type screen)
+		{
+			activity.StartActivityForResult(new Intent(activity, screen), LibraryRequestCode);
+			return LibraryRequestCode;
+		}
+
+		private static bool Add(List<object> listeners, object listener)
+		{
+			if (listener == null || listeners.Contains(listener))
+			{
+				return false;
+			}
+			listeners.Add(listener);
+			return true;
+		}
+
+		private static void Notify(List<object> listeners, string method, params object[] args)
+		{
+			foreach (object listener in listeners.ToList())
+			{
+				JavaRuntime.Call(listener, method, args);
+			}
+		}
+
+		private static string ProductIdentifier(object productData)
+		{
+			if (productData == null)
+			{
+				return null;
+			}
+			bool simple = IsInstance(productData, "de/sollevik/mticket/AlroRelMobileShopSimpleProductData");
+			return (string)JavaRuntime.Call(productData, simple ? "getTMSIdentifier" : "getTMSProductIdentifier");
+		}
+
+		private static string LocationText(object location)
+		{
+			if (location == null)
+			{
+				return "";
+			}
+			return JavaRuntime.Call(location, "getTMSName") + ", " + JavaRuntime.Call(location, "getTMSRegion") + " (" + JavaRuntime.Call(location, "getTMSIdentifier") + ")";
+		}
+
+		/// <summary>
+		/// Java instanceof for an object handed over by the app: one of its interfaces is that Java type.
+		/// </summary>
+		private static bool IsInstance(object value, string jniName)
+		{
+			return value.GetType().GetInterfaces().Any(i => i.GetCustomAttribute<RegisterAttribute>(false)?.Name == jniName);
+		}
+	}
+}
