@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using BRIRARIA;
 using Com.Evletro.Common.Page;
 using Com.Evletro.Common.Util;
 using Com.Evletro.Companion.Efa.Views.Departures;
@@ -60,12 +61,15 @@ namespace Transit
 			SharingActiveRentalViewModel.TEMPLATE_TYPE = typeof(SYTARASharingActiveRentalViewModel);
 			SharingSingleVehicleRentalView.TEMPLATE_TYPE = typeof(SYTARASharingSingleVehicleRentalView);
 			SharingStartRentalView.TEMPLATE_TYPE = typeof(SYTARASharingStartRentalView);
+			// The ticket shop (its Android helper is registered by MainActivity).
+			AppConfig.Instance.TicketingManager = new BRIRARIATicketingManager(AppConfig.Instance);
 
 			AppConfig.Instance.SidebarMenuEntries = new List<SidebarMenuEntry>
 			{
 				// Sidebar sections, in display order.
 				new SidebarMenuEntry("StopRadar", typeof(Evletro.StopRadar.Pages.StopRadarPage), null),
 				new SYTARAFairtiqSidebarEntry(),
+				new SidebarMenuEntry("TicketShop", typeof(TicketShopPage), null),
 			};
 
 			MainPage = new SidebarPage();

@@ -1,5 +1,11 @@
 using Android.App;
+using Android.Content;
 using Android.OS;
+using BELMETRA.Droid;
+using BRIRARIA;
+using Com.Evletro.Companion.Pages;
+using DE.Sollevik.Mticket;
+using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
 namespace Transit.Droid
@@ -17,8 +23,15 @@ namespace Transit.Droid
 			global::Xamarin.Forms.Forms.Init(this, bundle);
 
 			// Android-side implementations of the shared code (DependencyService etc.) go here.
+			// Ticket shop: the helper of BRIRARIATicketingManager (App), the shop's backend, the
+			// shop's stop picker and the stop search page the picker shows.
+			DependencyService.Register<IEOSTicketingManagerHelper, AndroidRVFEOSTicketingManagerHelper>();
+			AndroidRVFEOSTicketingManagerHelper.SetBackend(this);
+			AlrorelLibrary.SetLocationPickerIntent(this, "bridatec-live", new Intent(this, typeof(BRIRARIALocationActivity)));
+			BRIRARIAApplication.PageType = typeof(StopFinderPage);
 
 			LoadApplication(new App());
+			((AndroidRVFEOSTicketingManagerHelper)((BRIRARIATicketingManager)AppConfig.Instance.TicketingManager).ManagerHelper()).Activity = this;
 		}
 	}
 }

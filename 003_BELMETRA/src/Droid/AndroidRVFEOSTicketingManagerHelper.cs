@@ -24,6 +24,13 @@ namespace BELMETRA.Droid
 
 		public Activity Activity { get; set; }
 
+		public AndroidRVFEOSTicketingManagerHelper()
+		{
+			_utils = new RVFEOSUtils();
+			_purchaseEventListener = new BRIRARIAPurchaseEventListener();
+			_productsSyncEventListener = new BRIRARIAProductsSyncEventListener();
+		}
+
 		/// <summary>
 		/// Chooses the shop backend the library talks to.
 		/// </summary>
