@@ -106,7 +106,7 @@ namespace Java.Interop
 				}
 			}
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
-				if (!scanned.Add (a) || (a != typeof (JavaRuntime).Assembly && !a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android")))
+				if (!scanned.Add (a) || a.IsDynamic || (a != typeof (JavaRuntime).Assembly && !a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android")))
 					continue;
 				Type[] types;
 				try {
@@ -153,8 +153,6 @@ namespace Java.Interop
 		{
 			for (; t != null; t = t.BaseType)
 				yield return t;
-			foreach (var i in t?.GetInterfaces () ?? Type.EmptyTypes)
-				yield return i;
 		}
 
 		/// <summary>The JNI names a value answers to, its own class first.</summary>
