@@ -16,7 +16,7 @@ using Java.Interop;
 namespace JavaLibs.Shop
 {
 	[JavaSide("de/sollevik/mticket/AlrorelLibrary")]
-	public static class AlrorelLibrary
+	public class AlrorelLibrary : JavaObject
 	{
 		/// <summary>
 		/// Code passed to onProductSyncFailed when the backend has no catalogue.
@@ -121,10 +121,10 @@ namespace JavaLibs.Shop
 			var lines = new List<string>();
 			if (IsInstance(productData, "de/sollevik/mticket/AlroRelMobileShopProductData"))
 			{
-				var zones = JavaRuntime.Call(productData, "getTMSTariffZoneIdentifiers") as IEnumerable<object>;
+				var zones = Call(productData, "getTMSTariffZoneIdentifiers") as IEnumerable<object>;
 				lines.Add("Zones: " + (zones == null ? "" : string.Join(", ", zones)));
-				lines.Add("From: " + LocationText(JavaRuntime.Call(productData, "getTMSStartLocation")));
-				lines.Add("To: " + LocationText(JavaRuntime.Call(productData, "getTMSDestinationLocation")));
+				lines.Add("From: " + LocationText(Call(productData, "getTMSStartLocation")));
+				lines.Add("To: " + LocationText(Call(productData, "getTMSDestinationLocation")));
 			}
 			ProductActivity.Pending = new ShopProduct(id, Price(id), lines);
 			return Show(activity, typeof(ProductActivity));
@@ -212,7 +212,7 @@ namespace JavaLibs.Shop
 		{
 			foreach (object listener in listeners.ToList())
 			{
-				JavaRuntime.Call(listener, method, args);
+				Call(listener, method, args);
 			}
 		}
 
@@ -223,7 +223,7 @@ namespace JavaLibs.Shop
 				return null;
 			}
 			bool simple = IsInstance(productData, "de/sollevik/mticket/AlroRelMobileShopSimpleProductData");
-			return (string)JavaRuntime.Call(productData, simple ? "getTMSIdentifier" : "getTMSProductIdentifier");
+			return (string)Call(productData, simple ? "getTMSIdentifier" : "getTMSProductIdentifier");
 		}
 
 		private static string LocationText(object location)
@@ -232,7 +232,7 @@ namespace JavaLibs.Shop
 			{
 				return "";
 			}
-			return JavaRuntime.Call(location, "getTMSName") + ", " + JavaRuntime.Call(location, "getTMSRegion") + " (" + JavaRuntime.Call(location, "getTMSIdentifier") + ")";
+			return Call(location, "getTMSName") + ", " + Call(location, "getTMSRegion") + " (" + Call(location, "getTMSIdentifier") + ")";
 		}
 
 		/// <summary>

@@ -1,12 +1,12 @@
-// Stand-in for the shop SDK de.sollevik.mticket (billing and sign-in): its screens as plain text pages
-// (the product list de/sollevik/mticket/AlrorelActivity, a product with "Choose stop" and "Buy", the
-// info screen). A purchase started here ends unpaid.
+// Stand-in for the shop SDK de.sollevik.mticket (billing and sign-in): its screens as plain text
+// activities (the product list de/sollevik/mticket/AlrorelActivity, a product with "Choose stop" and
+// "Buy", the info screen). Java-side activities are Android activities, so they derive from Activity
+// rather than JavaObject. A purchase started here ends unpaid.
+using System;
 using System.Collections.Generic;
 using System.Linq;
-using Android.OS;
+using Android.App;
 using Java.Interop;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 
 namespace JavaLibs.Shop
 {
@@ -30,32 +30,22 @@ namespace JavaLibs.Shop
 	}
 
 	/// <summary>
-	/// A shop screen: one Forms page with a title and a column of views.
+	/// A shop screen: its lines (title first) and the actions of the tappable ones.
 	/// </summary>
-	public abstract class ShopScreen : FormsAppCompatActivity
+	public abstract class ShopScreen : Activity, IHostScreen
 	{
-		protected StackLayout Column { get; } = new StackLayout();
+		public abstract IEnumerable<string> ScreenLines();
 
-		protected abstract string ScreenTitle { get; }
+		protected virtual IDictionary<string, Action> Actions => new Dictionary<string, Action>();
 
-		protected override void OnCreate(Bundle savedInstanceState)
+		public bool Tap(string text)
 		{
-			base.OnCreate(savedInstanceState);
-			LoadApplication(new Application { MainPage = new ContentPage { Title = ScreenTitle, Content = new ScrollView { Content = Column } } });
-		}
-
-		protected Label AddText(string text)
-		{
-			var label = new Label { Text = text };
-			Column.Children.Add(label);
-			return label;
-		}
-
-		protected void AddButton(string text, System.Action tapped)
-		{
-			var button = new Button { Text = text };
-			button.Clicked += (sender, e) => tapped();
-			Column.Children.Add(button);
+			if (!Actions.TryGetValue(text, out Action action))
+			{
+				return false;
+			}
+			action();
+			return true;
 		}
 	}
 
@@ -65,29 +55,18 @@ namespace JavaLibs.Shop
 	[JavaSide("de/sollevik/mticket/AlrorelActivity")]
 	public class ProductListActivity : ShopScreen
 	{
-		protected override string ScreenTitle => "Tickets";
+		private Dictionary<string, string> Products => AlrorelLibrary.Catalogue(AlrorelLibrary.CurrentBackend) ?? new Dictionary<string, string>();
 
-		protected override void OnCreate(Bundle savedInstanceState)
+		public override IEnumerable<string> ScreenLines()
 		{
-			base.OnCreate(savedInstanceState);
-			Dictionary<string, string> products = AlrorelLibrary.Catalogue(AlrorelLibrary.CurrentBackend);
-			if (products == null)
-			{
-				AddText("No products for this backend.");
-				return;
-			}
-			var list = new ListView { ItemsSource = products.Keys.ToList() };
-			list.ItemSelected += (sender, e) =>
-			{
-				if (e.SelectedItem is string id)
-				{
-					list.SelectedItem = null;
-					ProductActivity.Pending = new ShopProduct(id, AlrorelLibrary.Price(id), new List<string>());
-					AlrorelLibrary.Show(this, typeof(ProductActivity));
-				}
-			};
-			Column.Children.Add(list);
+			return new[] { "Tickets" }.Concat(Products.Count == 0 ? new[] { "No products for this backend." } : Products.Keys.Select(id => "- " + id));
 		}
+
+		protected override IDictionary<string, Action> Actions => Products.ToDictionary(p => "- " + p.Key, p => (Action)(() =>
+		{
+			ProductActivity.Pending = new ShopProduct(p.Key, AlrorelLibrary.Price(p.Key), new List<string>());
+			AlrorelLibrary.Show(this, typeof(ProductActivity));
+		}));
 	}
 
 	/// <summary>
@@ -101,42 +80,39 @@ namespace JavaLibs.Shop
 		/// </summary>
 		internal static ShopProduct Pending;
 
-		private ShopProduct _product;
-		private Label _stop;
+		private readonly ShopProduct _product = Pending;
 
-		protected override string ScreenTitle => _product.Id;
-
-		protected override void OnCreate(Bundle savedInstanceState)
+		public ProductActivity()
 		{
-			_product = Pending;
 			AlrorelLibrary.PickedLocation = null;
-			base.OnCreate(savedInstanceState);
-			AddText(_product.Id);
-			AddText("Price: " + _product.Price);
-			foreach (string line in _product.Lines)
-			{
-				AddText(line);
-			}
+		}
+
+		public override IEnumerable<string> ScreenLines()
+		{
+			var lines = new List<string> { _product.Id, "Price: " + _product.Price };
+			lines.AddRange(_product.Lines);
 			if (AlrorelLibrary.LocationPickerIntent != null)
 			{
-				AddButton("Choose stop", () => StartActivityForResult(AlrorelLibrary.LocationPickerIntent, 1));
-				_stop = AddText("");
+				lines.Add("[Choose stop]");
+				if (AlrorelLibrary.PickedLocation != null)
+				{
+					lines.Add("Stop: " + AlrorelLibrary.PickedLocation);
+				}
 			}
-			AddButton("Buy", () =>
-			{
-				AlrorelLibrary.Buy();
-				Finish();
-			});
+			lines.Add("[Buy]");
+			return lines;
 		}
 
-		protected override void OnResume()
+		protected override IDictionary<string, Action> Actions => new Dictionary<string, Action>
 		{
-			base.OnResume();
-			if (_stop != null)
-			{
-				_stop.Text = AlrorelLibrary.PickedLocation == null ? "" : "Stop: " + AlrorelLibrary.PickedLocation;
-			}
-		}
+			{ "[Choose stop]", () => StartActivityForResult(AlrorelLibrary.LocationPickerIntent, 1) },
+			{ "[Buy]", () =>
+				{
+					AlrorelLibrary.Buy();
+					Finish();
+				}
+			},
+		};
 	}
 
 	/// <summary>
@@ -144,14 +120,15 @@ namespace JavaLibs.Shop
 	/// </summary>
 	public class InfoActivity : ShopScreen
 	{
-		protected override string ScreenTitle => "Ticket shop";
-
-		protected override void OnCreate(Bundle savedInstanceState)
+		public override IEnumerable<string> ScreenLines()
 		{
-			base.OnCreate(savedInstanceState);
-			AddText("Backend: " + AlrorelLibrary.CurrentBackend);
-			AddText("Products: " + (AlrorelLibrary.Catalogue(AlrorelLibrary.CurrentBackend)?.Count ?? 0));
-			AddText("Not signed in");
+			return new[]
+			{
+				"Ticket shop",
+				"Backend: " + AlrorelLibrary.CurrentBackend,
+				"Products: " + (AlrorelLibrary.Catalogue(AlrorelLibrary.CurrentBackend)?.Count ?? 0),
+				"Not signed in",
+			};
 		}
 	}
 }
