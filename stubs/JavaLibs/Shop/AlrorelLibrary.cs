@@ -64,7 +64,7 @@ namespace JavaLibs.Shop
 
 		public static bool RemoveProductSyncEventListener(object listener)
 		{
-			return _productSyncListeners.Remove(listener);
+			return Remove(_productSyncListeners, listener);
 		}
 
 		public static bool AddPurchaseEventListener(object listener)
@@ -74,7 +74,7 @@ namespace JavaLibs.Shop
 
 		public static bool RemovePurchaseEventListener(object listener)
 		{
-			return _purchaseListeners.Remove(listener);
+			return Remove(_purchaseListeners, listener);
 		}
 
 		public static bool HasSyncedProducts()
@@ -198,19 +198,38 @@ namespace JavaLibs.Shop
 			return LibraryRequestCode;
 		}
 
+		/// <summary>
+		/// Listeners are also removed from other threads (the app's finalizers).
+		/// </summary>
 		private static bool Add(List<object> listeners, object listener)
 		{
-			if (listener == null || listeners.Contains(listener))
+			lock (listeners)
 			{
-				return false;
+				if (listener == null || listeners.Contains(listener))
+				{
+					return false;
+				}
+				listeners.Add(listener);
+				return true;
 			}
-			listeners.Add(listener);
-			return true;
+		}
+
+		private static bool Remove(List<object> listeners, object listener)
+		{
+			lock (listeners)
+			{
+				return listeners.Remove(listener);
+			}
 		}
 
 		private static void Notify(List<object> listeners, string method, params object[] args)
 		{
-			foreach (object listener in listeners.ToList())
+			List<object> current;
+			lock (listeners)
+			{
+				current = listeners.ToList();
+			}
+			foreach (object listener in current)
 			{
 				Call(listener, method, args);
 			}
