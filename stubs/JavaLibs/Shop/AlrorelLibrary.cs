@@ -21,7 +21,7 @@ namespace JavaLibs.Shop
 		/// <summary>
 		/// Code passed to onProductSyncFailed when the backend has no catalogue.
 		/// </summary>
-		public const int SyncErrorUnknownBackend = 404;
+		private const int SyncErrorUnknownBackend = 404;
 
 		/// <summary>
 		/// Request code the shop's screens are started with.
@@ -146,10 +146,9 @@ namespace JavaLibs.Shop
 		}
 
 		/// <summary>
-		/// The location picker intent the app handed over for the current backend (or for all).
+		/// The location picker intent the app handed over for the current backend.
 		/// </summary>
-		internal static Intent LocationPickerIntent
-			=> _locationPickerIntents.TryGetValue(_backend ?? "", out Intent intent) || _locationPickerIntents.TryGetValue("", out intent) ? intent : null;
+		internal static Intent LocationPickerIntent => _locationPickerIntents.TryGetValue(_backend ?? "", out Intent intent) ? intent : null;
 
 		internal static string CurrentBackend => _backend;
 
@@ -158,8 +157,8 @@ namespace JavaLibs.Shop
 		/// </summary>
 		internal static Dictionary<string, string> Catalogue(string backend)
 		{
-			string path = Path.Combine(AppContext.BaseDirectory, "Shop", "Catalogue", (backend ?? "") + ".json");
-			if (backend == null || backend.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || !File.Exists(path))
+			string path = Path.Combine(AppContext.BaseDirectory, "Shop", "Catalogue", backend + ".json");
+			if (backend == null || !File.Exists(path))
 			{
 				return null;
 			}
