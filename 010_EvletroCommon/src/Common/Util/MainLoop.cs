@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Xamarin.Forms;
+using System.Threading;
 
 namespace Com.Evletro.Common.Util
 {
 	/// <summary>
-	/// App heartbeat: while listeners are registered, calls OnHeartbeat on each of them once a
-	/// second on the main thread, with the milliseconds passed since the previous beat.
+	/// App heartbeat: once a second, on the main thread, calls OnHeartbeat on each registered
+	/// listener with the milliseconds passed since the previous beat.
 	/// </summary>
 	public partial class MainLoop
 	{
@@ -19,29 +19,26 @@ namespace Com.Evletro.Common.Util
 		public static MainLoop Instance { get; } = new MainLoop();
 
 		private readonly List<HeartbeatListener> _listeners = new List<HeartbeatListener>();
-		private bool _running;
+		private Timer _timer;
 		private DateTime _lastBeat;
 
 		/// <summary>
-		/// A listener already registered is not added twice.
+		/// A listener already registered is not added twice. The first listener starts the beat.
 		/// </summary>
 		public void AddListener(HeartbeatListener listener)
 		{
 			lock (_listeners)
 			{
-				if (_listeners.Contains(listener))
+				if (!_listeners.Contains(listener))
 				{
-					return;
+					_listeners.Add(listener);
 				}
-				_listeners.Add(listener);
-				if (_running)
+				if (_timer == null)
 				{
-					return;
+					_lastBeat = DateTime.Now;
+					_timer = new Timer(state => MainThreadHelper.InvokeOnMainThread(Beat), null, 1000, 1000);
 				}
-				_running = true;
-				_lastBeat = DateTime.Now;
 			}
-			Device.StartTimer(TimeSpan.FromSeconds(1), Beat);
 		}
 
 		public void RemoveListener(HeartbeatListener listener)
@@ -60,29 +57,21 @@ namespace Com.Evletro.Common.Util
 			}
 		}
 
-		/// <summary>
-		/// Returns false, which ends the timer, once no listener is left.
-		/// </summary>
-		private bool Beat()
+		private void Beat()
 		{
 			HeartbeatListener[] listeners;
 			long since;
 			lock (_listeners)
 			{
-				if (_listeners.Count == 0)
-				{
-					_running = false;
-					return false;
-				}
 				listeners = _listeners.ToArray();
 				since = (long)(DateTime.Now - _lastBeat).TotalMilliseconds;
 				_lastBeat = DateTime.Now;
 			}
+			// A listener removed by an earlier one during this beat is skipped.
 			foreach (var listener in listeners.Where(HasListener))
 			{
 				listener.OnHeartbeat(since);
 			}
-			return true;
 		}
 	}
 }
