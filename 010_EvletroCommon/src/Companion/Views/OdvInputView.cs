@@ -13,8 +13,7 @@ namespace Com.Evletro.Companion.Views
 	{
 		public enum OdvInputType
 		{
-			SingleLine,
-			MultiLine
+			SingleLine
 		}
 
 		public event EventHandler OnCurrentPositionClick;
@@ -29,7 +28,7 @@ namespace Com.Evletro.Companion.Views
 			{
 				VerticalOptions = LayoutOptions.Center,
 				HorizontalOptions = LayoutOptions.FillAndExpand,
-				LineBreakMode = type == OdvInputType.SingleLine ? LineBreakMode.TailTruncation : LineBreakMode.WordWrap
+				LineBreakMode = LineBreakMode.TailTruncation
 			};
 			_currentPositionImage = new Image { Source = ImageHelper.GetImageSource("current_position", true), WidthRequest = 24, HeightRequest = 24 };
 			var tap = new TapGestureRecognizer();

@@ -17,7 +17,6 @@ namespace Com.Evletro.Common.Util.Location
 
 	public enum EvletroDesiredAccuracy
 	{
-		LOW,
 		HIGH
 	}
 
@@ -65,7 +64,7 @@ namespace Com.Evletro.Common.Util.Location
 		}
 
 		/// <summary>
-		/// Fixes every 5 seconds (HIGH) or 30 seconds (LOW) until StopLocationTracking.
+		/// A fix every 5 seconds until StopLocationTracking.
 		/// </summary>
 		public void StartLocationTracking(EvletroDesiredAccuracy accuracy)
 		{
@@ -74,7 +73,7 @@ namespace Com.Evletro.Common.Util.Location
 				return;
 			}
 			_tracking = true;
-			Device.StartTimer(TimeSpan.FromSeconds(accuracy == EvletroDesiredAccuracy.HIGH ? 5 : 30), () =>
+			Device.StartTimer(TimeSpan.FromSeconds(5), () =>
 			{
 				if (_tracking)
 				{
