@@ -178,8 +178,6 @@ namespace Transit.Tests
 		public void StopPickedInTheStopPickerReachesTheShop()
 		{
 			Host host = StartApp(false);
-			// The stop search asks the stand-in timetable server.
-			AppConfig.Instance.Efa_BaseUrl ??= EfaServer.TimetableServer.Start(0).BaseUrl;
 			host.Tap("Ticket shop");
 			host.Tap("REGIO24 1 Person");
 
