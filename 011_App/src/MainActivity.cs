@@ -17,6 +17,7 @@ namespace Transit.Droid
 			global::Xamarin.Forms.Forms.Init(this, bundle);
 
 			// Android-side implementations of the shared code (DependencyService etc.) go here.
+			global::Xamarin.Forms.DependencyService.Register<global::Tracking.XF.IFactory, global::Tracking.Android.Factory>();
 
 			LoadApplication(new App());
 		}
