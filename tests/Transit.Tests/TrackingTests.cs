@@ -16,20 +16,20 @@ namespace Transit.Tests
 	public class TrackingTests : IDisposable
 	{
 		private readonly string _previousDeviceFile = Environment.GetEnvironmentVariable("TRANSIT_DEVICE_FILE");
+		private readonly string _deviceFile = Path.Combine(Path.GetTempPath(), "transit-device-" + Guid.NewGuid().ToString("N") + ".json");
 		private readonly Host _host;
 
 		public TrackingTests()
 		{
-			Environment.SetEnvironmentVariable("TRANSIT_DEVICE_FILE", null);
-			string copy = Path.Combine(Path.GetTempPath(), "transit-device-" + Guid.NewGuid().ToString("N") + ".json");
-			File.Copy(JavaLibs.Net.Evletro.Tracking.Device.FilePath, copy);
-			Environment.SetEnvironmentVariable("TRANSIT_DEVICE_FILE", copy);
+			File.Copy(JavaLibs.Net.Evletro.Tracking.Device.FilePath, _deviceFile);
+			Environment.SetEnvironmentVariable("TRANSIT_DEVICE_FILE", _deviceFile);
 			_host = new Host().Start();
 		}
 
 		public void Dispose()
 		{
 			Environment.SetEnvironmentVariable("TRANSIT_DEVICE_FILE", _previousDeviceFile);
+			File.Delete(_deviceFile);
 		}
 
 		[Fact]
