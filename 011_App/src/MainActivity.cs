@@ -29,6 +29,8 @@ namespace Transit.Droid
 			AndroidRVFEOSTicketingManagerHelper.SetBackend(this);
 			AlrorelLibrary.SetLocationPickerIntent(this, "bridatec-live", new Intent(this, typeof(BRIRARIALocationActivity)));
 			BRIRARIAApplication.PageType = typeof(StopFinderPage);
+			// Tracking: the Android side of Tracking.XF.Factory.
+			DependencyService.Register<global::Tracking.XF.IFactory, global::Tracking.Android.Factory>();
 
 			LoadApplication(new App());
 			((AndroidRVFEOSTicketingManagerHelper)((BRIRARIATicketingManager)AppConfig.Instance.TicketingManager).ManagerHelper()).Activity = this;
