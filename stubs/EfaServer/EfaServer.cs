@@ -162,7 +162,7 @@ namespace EfaServer
 								IsRealtimeMonitored = true,
 								IsCanceled = false,
 								NextStops = route.Stops.Skip(index + 1).Select(s => StopJson(_timetable.Stops.First(t => t.Id == s.Id), 0,
-									Ms(start.AddMinutes(s.Minute)), Ms(start.AddMinutes(s.Minute + route.DelayMinutes))))
+									Ms(start.AddMinutes(s.Minute)), Ms(start.AddMinutes(s.Minute + route.DelayMinutes)))).ToList()
 							}));
 						}
 					}
