@@ -96,17 +96,23 @@ namespace Transit.Tests
 			Assert.Equal(StopRadarStatus.NotSelected, rows[0].Status);
 			Assert.Equal(StopRadarStatus.Marked, rows[1].Status);
 
-			// A mark saved an hour ago is shown again, as passed, when the radar opens.
+			// A mark saved an hour ago comes back, as passed, when the departures are reloaded.
 			Departure old = rows[1].Departure;
 			old.PlannedDepartureTime -= 3600000;
 			old.RealtimeDepartureTime -= 3600000;
 			ProfileManager.Instance.AddAppSetting(MarkedDepartureSetting, JsonConvert.SerializeObject(old));
-			host.Back();
-			Assert.True(host.Tap("Stop radar"));
-			Assert.True(host.WaitFor(() => host.Screen().Contains("Your marked departure has left."), 10000), host.Screen());
-			host.Back();
-			Assert.Equal(old, Rows(host)[0].Departure);
-			Assert.Equal(StopRadarStatus.Marked, Rows(host)[0].Status);
+			try
+			{
+				Find<ListView>(host.TopPage).RefreshCommand.Execute(null);
+				Assert.True(host.WaitFor(() => host.Screen().Contains("Your marked departure has left."), 10000), host.Screen());
+				host.Back();
+				Assert.Equal(old, Rows(host)[0].Departure);
+				Assert.Equal(StopRadarStatus.Marked, Rows(host)[0].Status);
+			}
+			finally
+			{
+				ProfileManager.Instance.RemoveAppSetting(MarkedDepartureSetting);
+			}
 		}
 
 		[Fact]
@@ -118,6 +124,7 @@ namespace Transit.Tests
 
 			// Marking the departure whose vehicle is here suggests a stop call.
 			Row(host, "1", "Littenweiler").StatusClickCommand.Execute(null);
+			ProfileManager.Instance.RemoveAppSetting(MarkedDepartureSetting); // the saved mark would come back in later tests
 			Assert.Contains("Your marked vehicle is here. Send a stop request?", host.Screen());
 			Assert.True(host.Tap("Yes"));
 			Assert.Equal(new[] { "vag:01001 1" }, FakeVehicle.Requests);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace Com.Evletro.Common.Util.Location.Providers
@@ -15,21 +16,25 @@ namespace Com.Evletro.Common.Util.Location.Providers
 		public EvletroPosition GetCurrentPosition()
 		{
 			var file = DeviceFile();
-			if (file == null)
+			try
 			{
+				var position = file == null ? null : JObject.Parse(File.ReadAllText(file))["position"];
+				if (position == null)
+				{
+					return null;
+				}
+				return new EvletroPosition
+				{
+					Latitude = (double)position["lat"],
+					Longitude = (double)position["lon"],
+					Accuracy = (double?)position["accuracy"] ?? 0
+				};
+			}
+			catch (Exception e) when (e is IOException || e is JsonException || e is ArgumentException)
+			{
+				// No fix while the device file is being written or holds no usable position.
 				return null;
 			}
-			var position = JObject.Parse(File.ReadAllText(file))["position"];
-			if (position == null)
-			{
-				return null;
-			}
-			return new EvletroPosition
-			{
-				Latitude = (double)position["lat"],
-				Longitude = (double)position["lon"],
-				Accuracy = (double?)position["accuracy"] ?? 0
-			};
 		}
 
 		/// <summary>
