@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using AndroidHost;
 using Com.Evletro.Common.Efa.Basic;
 using Com.Evletro.Common.Profile;
@@ -43,6 +44,17 @@ namespace Transit.Tests
 		private static T Find<T>(Element element) where T : Element
 		{
 			return element as T ?? ((IElementController)element)?.LogicalChildren.Select(Find<T>).FirstOrDefault(found => found != null);
+		}
+
+		/// <summary>
+		/// The detail page never tears its controller down (a first-commit slip), so its heartbeat
+		/// would go on asking for positions in later tests; the test does it before going back.
+		/// </summary>
+		private static void LeaveDetailPage(Host host)
+		{
+			object controller = typeof(ScannedVehicleDetailPage).GetField("_controller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host.TopPage);
+			((ScannedVehicleDetailPageController)controller).TearDown();
+			host.Back();
 		}
 
 		private static DepartureVehicleModel Row(Host host, string line, string towards)
@@ -133,7 +145,7 @@ namespace Transit.Tests
 			Assert.True(host.Tap("Stop request"));
 			Assert.Contains("Stop request sent.", host.Screen());
 			host.Back();
-			host.Back();
+			LeaveDetailPage(host);
 
 			// The line 5 vehicle refuses stop requests: the error offers a retry.
 			Row(host, "5", "Rieselfeld").ViewClickCommand.Execute(null);
@@ -144,6 +156,7 @@ namespace Transit.Tests
 			Assert.Contains("Stop request failed.", host.Screen());
 			Assert.True(host.Tap("Cancel"));
 			Assert.Equal(new[] { "vag:01001 1", "vag:01001 1", "vag:01005 1", "vag:01005 1" }, FakeVehicle.Requests);
+			LeaveDetailPage(host);
 		}
 
 		[Fact]
@@ -169,6 +182,7 @@ namespace Transit.Tests
 			}
 			finally
 			{
+				LeaveDetailPage(host);
 				Environment.SetEnvironmentVariable("TRANSIT_DEVICE_FILE", null);
 				File.Delete(device);
 			}
