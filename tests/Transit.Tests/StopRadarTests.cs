@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using AndroidHost;
 using Com.Evletro.Common.Efa.Basic;
@@ -74,6 +76,32 @@ namespace Transit.Tests
 			Assert.Contains("- 1 | Moosweiher", screen);
 			Assert.Contains("- 5 | Rieselfeld", screen);
 			Assert.All(Rows(host), r => Assert.Equal(StopRadarStatus.NotSelected, r.Status));
+		}
+
+		[Fact]
+		public void UnreachableServerShowsErrorWhoseRetryLoadsTheDepartures()
+		{
+			Host host = new Host().Start();
+			DependencyService.Register<IFactory, FakeTrackingFactory>();
+			string server = AppConfig.Instance.Efa_BaseUrl;
+			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+			closed.Start();
+			AppConfig.Instance.Efa_BaseUrl = "http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port + "/";
+			closed.Stop();
+			try
+			{
+				Assert.True(host.Tap("Stop radar"));
+				Assert.True(host.WaitFor(() => host.Screen().Contains("No connection"), 10000), host.Screen());
+				Assert.DoesNotContain("Littenweiler", host.Screen());
+
+				AppConfig.Instance.Efa_BaseUrl = server;
+				Assert.True(host.Tap("Retry"));
+				Assert.True(host.WaitFor(() => host.Screen().Contains("Littenweiler") && !host.Screen().Contains("No connection"), 10000), host.Screen());
+			}
+			finally
+			{
+				AppConfig.Instance.Efa_BaseUrl = server;
+			}
 		}
 
 		[Fact]
