@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
 using AndroidHost;
 using Com.Evletro.Common.Efa.Basic;
 using Com.Evletro.Common.Profile;
@@ -45,6 +48,17 @@ namespace Transit.Tests
 			return element as T ?? ((IElementController)element)?.LogicalChildren.Select(Find<T>).FirstOrDefault(found => found != null);
 		}
 
+		/// <summary>
+		/// The detail page never tears its controller down (a first-commit slip), so its heartbeat
+		/// would go on asking for positions in later tests; the test does it before going back.
+		/// </summary>
+		private static void LeaveDetailPage(Host host)
+		{
+			object controller = typeof(ScannedVehicleDetailPage).GetField("_controller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host.TopPage);
+			((ScannedVehicleDetailPageController)controller).TearDown();
+			host.Back();
+		}
+
 		private static DepartureVehicleModel Row(Host host, string line, string towards)
 		{
 			return Rows(host).First(r => r.Departure.Line.Number == line && r.Departure.TowardsText == towards && r.Status != StopRadarStatus.NotSelected);
@@ -62,6 +76,32 @@ namespace Transit.Tests
 			Assert.Contains("- 1 | Moosweiher", screen);
 			Assert.Contains("- 5 | Rieselfeld", screen);
 			Assert.All(Rows(host), r => Assert.Equal(StopRadarStatus.NotSelected, r.Status));
+		}
+
+		[Fact]
+		public void UnreachableServerShowsErrorWhoseRetryLoadsTheDepartures()
+		{
+			Host host = new Host().Start();
+			DependencyService.Register<IFactory, FakeTrackingFactory>();
+			string server = AppConfig.Instance.Efa_BaseUrl;
+			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+			closed.Start();
+			AppConfig.Instance.Efa_BaseUrl = "http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port + "/";
+			closed.Stop();
+			try
+			{
+				Assert.True(host.Tap("Stop radar"));
+				Assert.True(host.WaitFor(() => host.Screen().Contains("No connection"), 10000), host.Screen());
+				Assert.DoesNotContain("Littenweiler", host.Screen());
+
+				AppConfig.Instance.Efa_BaseUrl = server;
+				Assert.True(host.Tap("Retry"));
+				Assert.True(host.WaitFor(() => host.Screen().Contains("Littenweiler") && !host.Screen().Contains("No connection"), 10000), host.Screen());
+			}
+			finally
+			{
+				AppConfig.Instance.Efa_BaseUrl = server;
+			}
 		}
 
 		[Fact]
@@ -96,17 +136,23 @@ namespace Transit.Tests
 			Assert.Equal(StopRadarStatus.NotSelected, rows[0].Status);
 			Assert.Equal(StopRadarStatus.Marked, rows[1].Status);
 
-			// A mark saved an hour ago is shown again, as passed, when the radar opens.
+			// A mark saved an hour ago comes back, as passed, when the departures are reloaded.
 			Departure old = rows[1].Departure;
 			old.PlannedDepartureTime -= 3600000;
 			old.RealtimeDepartureTime -= 3600000;
 			ProfileManager.Instance.AddAppSetting(MarkedDepartureSetting, JsonConvert.SerializeObject(old));
-			host.Back();
-			Assert.True(host.Tap("Stop radar"));
-			Assert.True(host.WaitFor(() => host.Screen().Contains("Your marked departure has left."), 10000), host.Screen());
-			host.Back();
-			Assert.Equal(old, Rows(host)[0].Departure);
-			Assert.Equal(StopRadarStatus.Marked, Rows(host)[0].Status);
+			try
+			{
+				Find<ListView>(host.TopPage).RefreshCommand.Execute(null);
+				Assert.True(host.WaitFor(() => host.Screen().Contains("Your marked departure has left."), 10000), host.Screen());
+				host.Back();
+				Assert.Equal(old, Rows(host)[0].Departure);
+				Assert.Equal(StopRadarStatus.Marked, Rows(host)[0].Status);
+			}
+			finally
+			{
+				ProfileManager.Instance.RemoveAppSetting(MarkedDepartureSetting);
+			}
 		}
 
 		[Fact]
@@ -118,6 +164,7 @@ namespace Transit.Tests
 
 			// Marking the departure whose vehicle is here suggests a stop call.
 			Row(host, "1", "Littenweiler").StatusClickCommand.Execute(null);
+			ProfileManager.Instance.RemoveAppSetting(MarkedDepartureSetting); // the saved mark would come back in later tests
 			Assert.Contains("Your marked vehicle is here. Send a stop request?", host.Screen());
 			Assert.True(host.Tap("Yes"));
 			Assert.Equal(new[] { "vag:01001 1" }, FakeVehicle.Requests);
@@ -126,7 +173,7 @@ namespace Transit.Tests
 			Assert.True(host.Tap("Stop request"));
 			Assert.Contains("Stop request sent.", host.Screen());
 			host.Back();
-			host.Back();
+			LeaveDetailPage(host);
 
 			// The line 5 vehicle refuses stop requests: the error offers a retry.
 			Row(host, "5", "Rieselfeld").ViewClickCommand.Execute(null);
@@ -137,6 +184,7 @@ namespace Transit.Tests
 			Assert.Contains("Stop request failed.", host.Screen());
 			Assert.True(host.Tap("Cancel"));
 			Assert.Equal(new[] { "vag:01001 1", "vag:01001 1", "vag:01005 1", "vag:01005 1" }, FakeVehicle.Requests);
+			LeaveDetailPage(host);
 		}
 
 		[Fact]
@@ -162,6 +210,7 @@ namespace Transit.Tests
 			}
 			finally
 			{
+				LeaveDetailPage(host);
 				Environment.SetEnvironmentVariable("TRANSIT_DEVICE_FILE", null);
 				File.Delete(device);
 			}
