@@ -215,6 +215,9 @@ namespace AndroidHost
 				case Entry entry:
 					Add("[entry " + entry.Placeholder + ": " + entry.Text + "]", null);
 					return;
+				case Image image:
+					Add("[image " + (image.Source as FileImageSource)?.File + "]", inheritedTap);
+					return;
 				case WebView web:
 					Add("[web " + (web.Source as UrlWebViewSource)?.Url + "]", null);
 					return;
@@ -223,7 +226,9 @@ namespace AndroidHost
 					{
 						Cell cell = list.TemplatedItems[i];
 						int index = i;
-						Add("- " + CellText(cell), () => list.NotifyRowTapped(index, cell));
+						string row = CellText(cell, out Action cellTap);
+						// As on a phone: the list hears the row tap, and so does the row's own tap gesture.
+						Add("- " + row, () => { list.NotifyRowTapped(index, cell); cellTap?.Invoke(); });
 					}
 					return;
 			}
@@ -233,8 +238,9 @@ namespace AndroidHost
 			}
 		}
 
-		private string CellText(Cell cell)
+		private string CellText(Cell cell, out Action cellTap)
 		{
+			cellTap = null;
 			switch (cell)
 			{
 				case TextCell text:
@@ -246,6 +252,7 @@ namespace AndroidHost
 					_lines = new List<(string, Action)>();
 					Walk(viewCell.View, null);
 					string row = string.Join(" | ", _lines.Select(l => l.Item1));
+					cellTap = _lines.Select(l => l.Item2).FirstOrDefault(t => t != null);
 					_lines = outer;
 					return row;
 			}
