@@ -4,6 +4,7 @@ using Android.Runtime;
 
 namespace DE.Sollevik.Mticket
 {
+#if REPEAT_OF_STANDALONE_INTERFACE // the interface stands in IAlroRelMobileShopBaseProductData.cs
 	// Metadata.xml XPath interface reference: path="/api/package[@name='de.sollevik.mticket']/interface[@name='AlroRelMobileShopBaseProductData']"
 	[Register("de/sollevik/mticket/AlroRelMobileShopBaseProductData", "", "DE.Sollevik.Mticket.IAlroRelMobileShopBaseProductDataInvoker")]
 	public partial interface IAlroRelMobileShopBaseProductData
@@ -41,6 +42,7 @@ namespace DE.Sollevik.Mticket
 		System.Collections.Generic.IList<IAlroRelMobileShopLocation> TMSViaLocations { get; }
 
 	}
+#endif
 	/// <summary>
 	/// Wraps a Java product-data object so its getters can be read from C#. Each property is a JNI
 	/// call into Java on every read; no value is cached on the C# side.

@@ -5,6 +5,7 @@ using Android.Runtime;
 
 namespace DE.Sollevik.Mticket
 {
+#if REPEAT_OF_STANDALONE_INTERFACE // the interface stands in IAlrorelLibraryTicketSyncEventListener2.cs
 	public partial interface IAlrorelLibraryTicketSyncEventListener2
 	{
 		// Metadata.xml XPath interface reference: path="/api/package[@name='de.sollevik.mticket']/interface[@name='AlrorelLibraryTicketSyncEventListener2']"
@@ -39,6 +40,7 @@ namespace DE.Sollevik.Mticket
 		void OnTicketSyncFinished (bool p0);
 		
 	}
+#endif
 	
 	/// <summary>
 	/// Wraps a Java object that implements the listener interface so C# code can call it. Each
