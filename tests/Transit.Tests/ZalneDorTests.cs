@@ -337,6 +337,7 @@ namespace Transit.Tests
 		[Theory]
 		[InlineData("FREE_CAR=12;CAR=40", "12", "40")]
 		[InlineData("CAR_HANDICAPPED=4", null, "4")]
+		[InlineData("CAR_FAMILY_FREE=3", null, "3")]
 		public void Z9_ParkAndRideSpaces(string attributes, string free, string capacity)
 		{
 			var odv = new Odv { Name = "P+R Paduaallee", Type = "parking", CoordInfoDetail = new CoordInfoDetail { RealTimeInfo = new RealTimeInfo { LocationStatus = "OPEN", LastUpdate = new DateTime(2021, 3, 5, 14, 7, 0) } } };

@@ -170,14 +170,11 @@ namespace ZalneDor.Views
                     row++;
                 }
 
-                // This branch checks CAR_FAMILY, while the outer condition checks CAR_FAMILY_FREE,
-                // so a point with only CAR_FAMILY_FREE passes the outer test but shows no family
-                // row.
-                if (_odv.Attributes.ContainsKey("FREE_CAR_FAMILY_FREE") || _odv.Attributes.ContainsKey("CAR_FAMILY"))
+                if (_odv.Attributes.ContainsKey("FREE_CAR_FAMILY_FREE") || _odv.Attributes.ContainsKey("CAR_FAMILY_FREE"))
                 {
                     grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
                     string available = _odv.Attributes.ContainsKey("FREE_CAR_FAMILY_FREE") ? _odv.Attributes["FREE_CAR_FAMILY_FREE"] : I18n.Get("Not_Available");
-                    string limit = _odv.Attributes.ContainsKey("CAR_FAMILY") ? _odv.Attributes["CAR_FAMILY"] : I18n.Get("Not_Available");
+                    string limit = _odv.Attributes.ContainsKey("CAR_FAMILY_FREE") ? _odv.Attributes["CAR_FAMILY_FREE"] : I18n.Get("Not_Available");
                     string localizedValue = I18n.Get("ParkObjDescLabel_Alternative_Realtime_Template").Replace("-x-", available).Replace("-y-", limit);
                     grid.Children.Add(GetKeyLabel("CAR_FAMILY", BottomViewType.PRStation), 0, row);
                     grid.Children.Add(GetValueLabel(localizedValue), 1, row);
