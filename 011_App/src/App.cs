@@ -6,7 +6,6 @@ using Com.Evletro.Companion.Efa.Views.Departures;
 using Com.Evletro.Companion.Efa.Views.Tickets;
 using Com.Evletro.Companion.Efa.Views.Trips;
 using Com.Evletro.Companion.ViewModels.ModeSharing;
-using Com.Evletro.Companion.Views.ModeSharing;
 using Evletro.Companion.Efa.Views.Point;
 using Xamarin.Forms;
 using ZalneDor;
@@ -59,8 +58,6 @@ namespace Transit
 			BottomModeSharerContentView.TEMPLATE_TYPE = typeof(SYTARABottomModeSharerContentView);
 			BottomParkObjContentView.TEMPLATE_TYPE = typeof(SYTARABottomParkObjContentView);
 			SharingActiveRentalViewModel.TEMPLATE_TYPE = typeof(SYTARASharingActiveRentalViewModel);
-			SharingSingleVehicleRentalView.TEMPLATE_TYPE = typeof(SYTARASharingSingleVehicleRentalView);
-			SharingStartRentalView.TEMPLATE_TYPE = typeof(SYTARASharingStartRentalView);
 			// The ticket shop (its Android helper is registered by MainActivity).
 			AppConfig.Instance.TicketingManager = new BRIRARIATicketingManager(AppConfig.Instance);
 

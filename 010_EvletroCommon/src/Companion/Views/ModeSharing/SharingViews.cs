@@ -1,4 +1,3 @@
-using System;
 using Com.Evletro.Common.Efa.Basic;
 using Xamarin.Forms;
 
@@ -6,22 +5,15 @@ namespace Com.Evletro.Companion.Views.ModeSharing
 {
 	/// <summary>
 	/// Panel of the rented vehicle: its image and description. Its BindingContext is a
-	/// SharingActiveRentalViewModel. Built through CreateInstance (TEMPLATE_TYPE).
+	/// SharingActiveRentalViewModel.
 	/// </summary>
 	public partial class SharingSingleVehicleRentalView : ContentView
 	{
-		public static Type TEMPLATE_TYPE = typeof(SharingSingleVehicleRentalView);
-
 		public SharingSingleVehicleRentalView()
 		{
 			var image = new Image { HeightRequest = 40, WidthRequest = 40 };
 			image.SetBinding(Image.SourceProperty, "VehicleImageSource");
 			Content = new StackLayout { Orientation = StackOrientation.Horizontal, Children = { image, GetVehicleDescriptionView() } };
-		}
-
-		public static SharingSingleVehicleRentalView CreateInstance()
-		{
-			return (SharingSingleVehicleRentalView)Activator.CreateInstance(TEMPLATE_TYPE);
 		}
 
 		protected virtual View GetVehicleDescriptionView()
@@ -33,20 +25,13 @@ namespace Com.Evletro.Companion.Views.ModeSharing
 	}
 
 	/// <summary>
-	/// Shown while no rental runs: invites to start one. Built through CreateInstance (TEMPLATE_TYPE).
+	/// Shown while no rental runs: invites to start one.
 	/// </summary>
 	public partial class SharingStartRentalView : ContentView
 	{
-		public static Type TEMPLATE_TYPE = typeof(SharingStartRentalView);
-
 		public SharingStartRentalView()
 		{
 			Content = GetStartRentalView();
-		}
-
-		public static SharingStartRentalView CreateInstance()
-		{
-			return (SharingStartRentalView)Activator.CreateInstance(TEMPLATE_TYPE);
 		}
 
 		protected virtual View GetStartRentalView()
@@ -56,12 +41,10 @@ namespace Com.Evletro.Companion.Views.ModeSharing
 	}
 
 	/// <summary>
-	/// A sharing station with its free vehicles. Built through CreateInstance (TEMPLATE_TYPE).
+	/// A sharing station with its free vehicles.
 	/// </summary>
 	public partial class SharingVehicleStationDetailView : ContentView
 	{
-		public static Type TEMPLATE_TYPE = typeof(SharingVehicleStationDetailView);
-
 		public SharingVehicleStationDetailView(Odv odv)
 		{
 			var layout = new StackLayout { Children = { new Label { Text = odv.Name } } };
@@ -74,7 +57,7 @@ namespace Com.Evletro.Companion.Views.ModeSharing
 
 		public static View CreateInstance(Odv odv)
 		{
-			return (View)Activator.CreateInstance(TEMPLATE_TYPE, odv);
+			return new SharingVehicleStationDetailView(odv);
 		}
 	}
 }
