@@ -9,8 +9,7 @@ namespace Evletro.Companion.Efa.Views.Point
 {
 	public enum BottomViewType
 	{
-		PRStation,
-		ModeSharer
+		PRStation
 	}
 
 	/// <summary>
@@ -23,24 +22,19 @@ namespace Evletro.Companion.Efa.Views.Point
 
 		protected Odv _odv;
 		protected Command _closeCommand;
-		protected IEvletroSkiaMapLayer _layer;
 		protected Grid _contentLayout;
-
-		/// <summary>Raised with OdvOptionViewClickedEventArgs when an option is chosen.</summary>
-		public event EventHandler OdvOptionSelected;
 
 		public OdvMapDetailView(Odv odv, Command closeCommand, IEvletroSkiaMapLayer layer = null)
 		{
 			_odv = odv;
 			_closeCommand = closeCommand;
-			_layer = layer;
 			InitLayout();
 			InitContent();
 		}
 
-		public static OdvMapDetailView CreateInstance(Odv odv, Command closeCommand, IEvletroSkiaMapLayer layer = null)
+		public static OdvMapDetailView CreateInstance(Odv odv, Command closeCommand)
 		{
-			return (OdvMapDetailView)Activator.CreateInstance(TEMPLATE_TYPE, odv, closeCommand, layer);
+			return (OdvMapDetailView)Activator.CreateInstance(TEMPLATE_TYPE, odv, closeCommand, null);
 		}
 
 		protected virtual void InitLayout()
@@ -74,7 +68,6 @@ namespace Evletro.Companion.Efa.Views.Point
 
 		protected void OnOdvOptionViewClicked(object sender, EventArgs e)
 		{
-			OdvOptionSelected?.Invoke(this, e);
 			_closeCommand?.Execute(null);
 		}
 	}

@@ -7,7 +7,7 @@ namespace Com.Evletro.Companion.Efa.Views.Point
 {
 	/// <summary>
 	/// A row of buttons offering what can be done with a point (route from or to it, its
-	/// departures, route via it). A tap raises OdvOptionViewClicked with OdvOptionViewClickedEventArgs.
+	/// departures, route via it). A tap raises OdvOptionViewClicked.
 	/// </summary>
 	public partial class OdvOptionView : ContentView
 	{
@@ -28,25 +28,12 @@ namespace Com.Evletro.Companion.Efa.Views.Point
 			foreach (var type in types)
 			{
 				var button = new Button { Text = Common.I18n.I18n.Get("OdvOptionView_" + type) };
-				button.Clicked += (s, e) => OdvOptionViewClicked?.Invoke(this, new OdvOptionViewClickedEventArgs(type, odv));
+				button.Clicked += (s, e) => OdvOptionViewClicked?.Invoke(this, EventArgs.Empty);
 				layout.Children.Add(button);
 			}
 			Content = layout;
 		}
 
 		public List<OdvOptionViewType> Types { get; }
-	}
-
-	public partial class OdvOptionViewClickedEventArgs : EventArgs
-	{
-		public OdvOptionViewClickedEventArgs(OdvOptionView.OdvOptionViewType type, Odv odv)
-		{
-			Type = type;
-			Odv = odv;
-		}
-
-		public OdvOptionView.OdvOptionViewType Type { get; }
-
-		public Odv Odv { get; }
 	}
 }
