@@ -48,9 +48,9 @@ namespace Com.Evletro.Companion.Efa.Views.Tickets
 			Init();
 		}
 
-		public static TicketListView CreateInstance(List<Ticket> ticketList, List<string> tariffZones = null)
+		public static TicketListView CreateInstance(List<Ticket> ticketList)
 		{
-			return (TicketListView)Activator.CreateInstance(TEMPLATE_TYPE, ticketList, tariffZones);
+			return (TicketListView)Activator.CreateInstance(TEMPLATE_TYPE, ticketList);
 		}
 
 		protected virtual void Init()

@@ -1,5 +1,6 @@
 using System;
 using Com.Evletro.Common.Efa.Basic;
+using Com.Evletro.Common.Util.Helpers;
 using Xamarin.Forms;
 
 namespace Com.Evletro.Companion.Efa.Views.Trips
@@ -13,12 +14,10 @@ namespace Com.Evletro.Companion.Efa.Views.Trips
 		public static Type TEMPLATE_TYPE = typeof(TripEventTimeHelper);
 
 		protected TripEvent _tripEvent;
-		protected TripEventVisualizer.TripEventType _tripEventType;
 
 		public TripEventTimeHelper(TripEvent tripEvent, TripEventVisualizer.TripEventType tripEventType)
 		{
 			_tripEvent = tripEvent;
-			_tripEventType = tripEventType;
 		}
 
 		public static TripEventTimeHelper CreateInstance(TripEvent tripEvent, TripEventVisualizer.TripEventType tripEventType)
@@ -56,12 +55,12 @@ namespace Com.Evletro.Companion.Efa.Views.Trips
 
 		public virtual Label GetTimeLabel()
 		{
-			return new Label { Text = GetPlannedDateTime().ToString("HH:mm") };
+			return new Label { Text = DateTimeHelper.GetTimeString(_tripEvent.Time, false) };
 		}
 
 		public virtual View GetPlannedTimeHint()
 		{
-			return new Label { Text = GetPlannedDateTime().ToString("HH:mm") };
+			return new Label { Text = DateTimeHelper.GetTimeString(_tripEvent.Time, false) };
 		}
 
 		public virtual View GetOnTimeHint()

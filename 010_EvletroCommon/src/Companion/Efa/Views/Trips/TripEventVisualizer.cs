@@ -205,7 +205,7 @@ namespace Com.Evletro.Companion.Efa.Views.Trips
 			var stops = new StackLayout { IsVisible = false };
 			foreach (var child in _tripEvent.ChildEvents)
 			{
-				stops.Children.Add(new Label { Text = new DateTime(child.Time * TimeSpan.TicksPerMillisecond).ToString("HH:mm") + " " + child.Location?.Name, Style = _labelSmallStyleForTripDetails });
+				stops.Children.Add(new Label { Text = DateTimeHelper.GetTimeString(child.Time, false) + " " + child.Location?.Name, Style = _labelSmallStyleForTripDetails });
 			}
 			var toggle = new Button { Text = _tripEvent.ChildEvents.Count + " " + Common.I18n.I18n.Get("TripDetail_Stops"), Command = new Command(() => stops.IsVisible = !stops.IsVisible) };
 			return new StackLayout { Children = { toggle, stops } };
