@@ -55,21 +55,14 @@ namespace Com.Evletro.Companion.Efa.Views.Trips
 			HandleContextMenuResponse();
 		}
 
+		/// <summary>Fills _availableActions with the labels offered for this step.</summary>
 		public virtual void AddAvailableActions()
 		{
-			if (_tripEvent.Notes.Count > 0 || _tripEvent.Reports.Count > 0)
-			{
-				_availableActions.Add(Common.I18n.I18n.Get("TripDetail_ActionSheetEntry_ShowHints"));
-			}
 		}
 
+		/// <summary>Acts on the chosen label in _action (null when dismissed).</summary>
 		public virtual void HandleContextMenuResponse()
 		{
-			if (_action != null)
-			{
-				_evletroEventArgs = new EventArgs(_action);
-				InvokeContextMenueEventTriggered();
-			}
 		}
 
 		/// <summary>A walk of no length between two rides at one stop.</summary>

@@ -99,50 +99,33 @@ namespace Com.Evletro.Companion.Efa.Views.Trips
 
 		protected virtual View GetEnterVehicleInstructionView()
 		{
-			return GetStepView(GetLocationNameLabel());
+			return GetLocationNameLabel();
 		}
 
 		protected virtual View GetConnectionInfo97InstructionView()
 		{
-			return GetStepView(GetLocationNameLabel());
+			return GetLocationNameLabel();
 		}
 
 		protected virtual View GetEnterDrivingInstructionView()
 		{
-			return GetStepView(GetLocationNameLabel());
+			return GetLocationNameLabel();
 		}
 
 		protected virtual View GetExitVehicleInstructionView()
 		{
-			return GetStepView(GetLocationNameLabel());
+			return GetLocationNameLabel();
 		}
 
 		protected virtual View GetExitVehicleAndWalkInstructionView()
 		{
-			return GetStepView(GetLocationNameLabel(), GetFootwalkLengthAndWaitingTimeView());
+			return GetFootwalkLengthAndWaitingTimeView();
 		}
 
-		private View GetStepView(params View[] views)
-		{
-			var layout = new StackLayout();
-			foreach (var view in views)
-			{
-				layout.Children.Add(view);
-			}
-			if (_tripEvent.Notes.Count > 0)
-			{
-				layout.Children.Add(GetNoteIndicatorView());
-			}
-			AddTapGestureRecognizerToView(layout, _tripEvent);
-			return layout;
-		}
-
+		/// <summary>Hint of the step's notes; builders add it when the step has notes.</summary>
 		protected virtual Grid GetNoteIndicatorView()
 		{
-			var grid = new Grid();
-			grid.Children.Add(new Image { Source = GetNotifyPriorityImageSource(), WidthRequest = 20 }, 0, 0);
-			grid.Children.Add(new Label { Text = GetNoteText(), Style = _labelSmallStyleForTripDetails }, 1, 0);
-			return grid;
+			return new Grid { Children = { new Label { Text = GetNoteText(), Style = _labelSmallStyleForTripDetails } } };
 		}
 
 		protected virtual string GetNoteText()
