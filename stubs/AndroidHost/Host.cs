@@ -23,7 +23,7 @@ namespace AndroidHost
 		/// <summary>
 		/// Work queued on the main thread counts as finished when nothing more is due within this time.
 		/// </summary>
-		public int IdleMillis { get; set; } = 150;
+		private const int IdleMillis = 150;
 
 		private readonly List<Dialog> _dialogs = new List<Dialog>();
 		private readonly ConditionalWeakTable<Xamarin.Forms.Page, object> _rendered = new ConditionalWeakTable<Xamarin.Forms.Page, object>();

@@ -1,45 +1,27 @@
 // Stand-in for Xamarin.Forms.Platform.Android's FormsAppCompatActivity (Xamarin.Forms Android
 // platform): the activity that shows a Forms Application's MainPage.
-using Android.OS;
-
 namespace Xamarin.Forms.Platform.Android
 {
 	public partial class FormsAppCompatActivity : global::Android.App.Activity
 	{
-		private Application _application;
-
-		protected FormsAppCompatActivity()
-		{
-		}
-
 		/// <summary>
 		/// The Forms application this activity shows (its MainPage is the screen).
 		/// </summary>
-		public Application FormsApplication => _application;
+		public Application FormsApplication { get; private set; }
 
 		protected void LoadApplication(Application application)
 		{
-			_application = application;
+			FormsApplication = application;
 			Application.Current = application;
-		}
-
-		protected override void OnCreate(Bundle savedInstanceState)
-		{
-			base.OnCreate(savedInstanceState);
 		}
 
 		protected override void OnResume()
 		{
 			base.OnResume();
-			if (_application != null)
+			if (FormsApplication != null)
 			{
-				Application.Current = _application;
+				Application.Current = FormsApplication;
 			}
-		}
-
-		protected override void OnPause()
-		{
-			base.OnPause();
 		}
 
 		/// <summary>
@@ -47,7 +29,7 @@ namespace Xamarin.Forms.Platform.Android
 		/// </summary>
 		public override void OnBackPressed()
 		{
-			if (_application?.MainPage == null || !_application.MainPage.SendBackButtonPressed())
+			if (FormsApplication?.MainPage == null || !FormsApplication.MainPage.SendBackButtonPressed())
 			{
 				base.OnBackPressed();
 			}

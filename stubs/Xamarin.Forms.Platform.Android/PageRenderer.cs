@@ -7,15 +7,6 @@ namespace Xamarin.Forms.Platform.Android
 {
 	public partial class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
 	{
-		public ElementChangedEventArgs(TElement oldElement, TElement newElement)
-		{
-			OldElement = oldElement;
-			NewElement = newElement;
-		}
-
-		public TElement NewElement { get; }
-
-		public TElement OldElement { get; }
 	}
 
 	public partial class PageRenderer
@@ -27,21 +18,14 @@ namespace Xamarin.Forms.Platform.Android
 
 		public PageRenderer(Context context)
 		{
-			Context = context;
 		}
-
-		public Context Context { get; }
-
-		public Page Element { get; private set; }
 
 		/// <summary>
 		/// Attaches the renderer to the page.
 		/// </summary>
 		public void SetElement(VisualElement element)
 		{
-			Page old = Element;
-			Element = (Page)element;
-			OnElementChanged(new ElementChangedEventArgs<Page>(old, Element));
+			OnElementChanged(new ElementChangedEventArgs<Page>());
 		}
 
 		protected virtual void OnElementChanged(ElementChangedEventArgs<Page> e)
