@@ -17,6 +17,7 @@ using Newtonsoft.Json;
 using Tracking.XF;
 using Xamarin.Forms;
 using Xunit;
+using static Transit.Tests.Elements;
 
 namespace Transit.Tests
 {
@@ -41,11 +42,6 @@ namespace Transit.Tests
 		private static List<DepartureVehicleModel> Rows(Host host)
 		{
 			return ((IEnumerable<DepartureVehicleModel>)Find<ListView>(host.TopPage)?.ItemsSource)?.ToList() ?? new List<DepartureVehicleModel>();
-		}
-
-		private static T Find<T>(Element element) where T : Element
-		{
-			return element as T ?? ((IElementController)element)?.LogicalChildren.Select(Find<T>).FirstOrDefault(found => found != null);
 		}
 
 		/// <summary>

@@ -24,6 +24,7 @@ using Xamarin.Forms.Internals;
 using Xunit;
 using AndroidHost;
 using I18n = Com.Evletro.Common.I18n.I18n;
+using static Transit.Tests.Elements;
 
 namespace Transit.Tests
 {
@@ -43,11 +44,6 @@ namespace Transit.Tests
 		public class StartedApp
 		{
 			public Host Host { get; } = new Host().Start();
-		}
-
-		private static IEnumerable<Element> Tree(Element element)
-		{
-			return new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Tree));
 		}
 
 		private static List<string> Texts(Element element)
