@@ -40,7 +40,6 @@ namespace Transit
 			Resources.Add(new Style(typeof(Grid)) { Setters = { new Setter { Property = Grid.RowSpacingProperty, Value = 0.0 }, new Setter { Property = Grid.ColumnSpacingProperty, Value = 0.0 } } });
 			GlobalDataManager.Instance.ApplicationResources = Resources;
 
-			// The app's configuration: customizers and services go into AppConfig.Instance here.
 			// The app's customizations (006): customizers into their AppConfig slots, views and
 			// helpers into the template types the framework's factories (CreateInstance) build.
 			AppConfig.Instance.TicketingCustomizer = new SYTARATicketingCustomizer();

@@ -22,7 +22,6 @@ namespace Transit.Droid
 
 			global::Xamarin.Forms.Forms.Init(this, bundle);
 
-			// Android-side implementations of the shared code (DependencyService etc.) go here.
 			// Ticket shop: the helper of BRIRARIATicketingManager (App), the shop's backend, the
 			// shop's stop picker and the stop search page the picker shows.
 			DependencyService.Register<IEOSTicketingManagerHelper, AndroidRVFEOSTicketingManagerHelper>();

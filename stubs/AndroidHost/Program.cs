@@ -22,13 +22,13 @@ namespace AndroidHost
 				{
 					host.Back();
 				}
-				else if (line.StartsWith("tap ") && !host.Tap(line.Substring(4).Trim()))
-				{
-					Console.WriteLine("(nothing on screen shows \"" + line.Substring(4).Trim() + "\")");
-				}
 				else if (!line.StartsWith("tap "))
 				{
 					Console.WriteLine("(commands: tap <text>, back, quit)");
+				}
+				else if (!host.Tap(line.Substring(4).Trim()))
+				{
+					Console.WriteLine("(nothing on screen shows \"" + line.Substring(4).Trim() + "\")");
 				}
 				Console.Write(host.Closed ? "(app closed)" + Environment.NewLine : host.Screen());
 			}
