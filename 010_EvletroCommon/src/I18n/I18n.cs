@@ -16,10 +16,6 @@ namespace Com.Evletro.Common.I18n
 		/// </summary>
 		public static string Get(string key)
 		{
-			if (key == null)
-			{
-				return "";
-			}
 			return _texts.TryGetValue(key, out string text) ? text : key;
 		}
 
