@@ -49,7 +49,6 @@ namespace Transit
 			AppConfig.Instance.OdvNamingCustomizer = new SYTARAOdvNamingCustomizer();
 			AppConfig.Instance.MapIconHelper = new ZalneDorMapIconHelper();
 			AppConfig.Instance.SettingsPageCustomizer = new SYTARASettingsPageCustomizer();
-			AppConfig.Instance.Keys = new SYTARAKeys();
 			TripEventTimeHelper.TEMPLATE_TYPE = typeof(SYTARATripEventTimeHelper);
 			TripEventVisualizer.TEMPLATE_TYPE = typeof(SYTARATripEventVisualizer);
 			TripDetailContextMenu.TEMPLATE_TYPE = typeof(SYTARATripDetailContextMenu);

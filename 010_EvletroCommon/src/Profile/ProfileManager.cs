@@ -13,10 +13,6 @@ namespace Com.Evletro.Common.Profile
 	{
 		public static ProfileManager Instance { get; } = new ProfileManager();
 
-		/// <summary>
-		/// App setting naming the active EFA (timetable server) configuration.
-		/// </summary>
-		public const string ActiveEfaKeySetting = "ActiveEfaKey";
 		public const string DefaultEfaKey = "Default";
 
 		private readonly string _file;
@@ -75,11 +71,11 @@ namespace Com.Evletro.Common.Profile
 		}
 
 		/// <summary>
-		/// Key of the active entry of <c>AppConfig.EfaConfigs</c>.
+		/// Key of the active entry of <c>AppConfig.EfaConfigs</c> (app setting "ActiveEfaKey").
 		/// </summary>
 		public string GetActiveEfaKey()
 		{
-			return GetAppSetting(ActiveEfaKeySetting) ?? DefaultEfaKey;
+			return GetAppSetting("ActiveEfaKey") ?? DefaultEfaKey;
 		}
 
 		private void Save()

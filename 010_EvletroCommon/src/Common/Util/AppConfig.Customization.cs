@@ -22,8 +22,6 @@ public partial class AppConfig
 
 	public CompanionMapIconHelper MapIconHelper { get; set; } = new CompanionMapIconHelper();
 
-	public Keys Keys { get; set; } = new Keys();
-
 	public bool TripView_ShowTicketView { get; set; } = true;
 
 	public bool TripView_ShowShoppingCartIcon { get; set; } = true;
