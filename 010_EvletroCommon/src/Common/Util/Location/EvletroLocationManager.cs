@@ -1,31 +1,23 @@
 using System;
 using System.Globalization;
 using Com.Evletro.Common.Efa.Basic;
+using Com.Evletro.Common.Util.Location.Providers;
 using Xamarin.Forms;
 
 namespace Com.Evletro.Common.Util.Location
 {
 	/// <summary>
-	/// A position fix in WGS84 degrees; Accuracy in metres.
+	/// A position fix in WGS84 degrees.
 	/// </summary>
 	public partial class EvletroPosition
 	{
 		public double Latitude { get; set; }
 		public double Longitude { get; set; }
-		public double Accuracy { get; set; }
 	}
 
 	public enum EvletroDesiredAccuracy
 	{
 		HIGH
-	}
-
-	/// <summary>
-	/// Source of position fixes; null when no position is known.
-	/// </summary>
-	public partial interface ILocationProvider
-	{
-		EvletroPosition GetCurrentPosition();
 	}
 
 	/// <summary>
@@ -42,10 +34,10 @@ namespace Com.Evletro.Common.Util.Location
 		public event EventHandler<EvletroPosition> OnPositionAquired;
 		public event EventHandler<Odv> OnPositionResolved;
 
-		private readonly ILocationProvider _provider;
+		private readonly OfficialAndLEBeaconLocationProvider _provider;
 		private bool _tracking;
 
-		public EvletroLocationManager(ILocationProvider provider)
+		public EvletroLocationManager(OfficialAndLEBeaconLocationProvider provider)
 		{
 			_provider = provider;
 		}

@@ -7,12 +7,15 @@ namespace Com.Evletro.Common.Util.Location.Providers
 {
 	/// <summary>
 	/// Position from the operating system's location service combined with Bluetooth LE beacons.
-	/// Here the device is the stand-in file stubs/device.json (its "position": lat, lon,
-	/// accuracy), read anew for each fix; the environment variable TRANSIT_DEVICE_FILE names
+	/// Here the device is the stand-in file stubs/device.json (its "position": lat, lon),
+	/// read anew for each fix; the environment variable TRANSIT_DEVICE_FILE names
 	/// another file.
 	/// </summary>
-	public partial class OfficialAndLEBeaconLocationProvider : ILocationProvider
+	public partial class OfficialAndLEBeaconLocationProvider
 	{
+		/// <summary>
+		/// The current fix; null when no position is known.
+		/// </summary>
 		public EvletroPosition GetCurrentPosition()
 		{
 			var file = DeviceFile();
@@ -26,8 +29,7 @@ namespace Com.Evletro.Common.Util.Location.Providers
 				return new EvletroPosition
 				{
 					Latitude = (double)position["lat"],
-					Longitude = (double)position["lon"],
-					Accuracy = (double?)position["accuracy"] ?? 0
+					Longitude = (double)position["lon"]
 				};
 			}
 			catch (Exception e) when (e is IOException || e is JsonException || e is ArgumentException)
