@@ -21,7 +21,6 @@ namespace Com.Evletro.Common.Efa.Content
 		{
 			void OnDepartureError(EvletroHttpStatus evletroHttpStatusCode, int httpStatusCode, ErrorAssistantParameters parameters = null);
 			void OnDepartureRequestFinished(Odv departurePoint, List<Departure> departures);
-			void OnNewDeparture(Departure dep, Odv departurePoint);
 			void OnNearbyStopsDetermined(List<Odv> stops);
 		}
 
