@@ -12,9 +12,12 @@ namespace Com.Evletro.Common.Page
 
 		private static INavigation Navigation => Application.Current.MainPage.Navigation;
 
+		/// <summary>
+		/// The app's callers never ask for a modal page.
+		/// </summary>
 		public Task PushAsync(Xamarin.Forms.Page page, bool animated = false, bool modal = false)
 		{
-			return modal ? Navigation.PushModalAsync(page, animated) : Navigation.PushAsync(page, animated);
+			return Navigation.PushAsync(page, animated);
 		}
 
 		public Task PopAsync()

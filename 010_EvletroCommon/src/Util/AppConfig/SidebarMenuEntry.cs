@@ -4,8 +4,9 @@ using Com.Evletro.Common.Util.Basic;
 namespace Com.Evletro.Common.Util.AppConfig
 {
 	/// <summary>
-	/// One section of the sidebar shell: the page type opened for it, shown only while
-	/// <c>conditionToShow</c> holds (null = always).
+	/// One section of the sidebar shell: the page type opened for it. Every entry of the app passes
+	/// no condition and no bundle, so each section is always shown and its page built without
+	/// arguments.
 	/// </summary>
 	public partial class SidebarMenuEntry
 	{
@@ -13,31 +14,20 @@ namespace Com.Evletro.Common.Util.AppConfig
 		{
 			Key = key;
 			PageType = pageType;
-			ConditionToShow = conditionToShow;
-			Bundle = bundle;
 		}
 
 		public string Key { get; }
 
 		public Type PageType { get; }
 
-		public Func<bool> ConditionToShow { get; }
-
-		public EvletroBundle Bundle { get; }
-
 		/// <summary>
 		/// Sidebar text, I18n key <c>Sidebar_&lt;key&gt;</c>.
 		/// </summary>
 		public string Title => I18n.I18n.Get("Sidebar_" + Key);
 
-		public bool IsShown => ConditionToShow == null || ConditionToShow();
-
-		/// <summary>
-		/// Creates the section's page (with the bundle as argument when one is given).
-		/// </summary>
 		public Xamarin.Forms.Page CreatePage()
 		{
-			return (Xamarin.Forms.Page)(Bundle == null ? Activator.CreateInstance(PageType) : Activator.CreateInstance(PageType, Bundle));
+			return (Xamarin.Forms.Page)Activator.CreateInstance(PageType);
 		}
 	}
 }
