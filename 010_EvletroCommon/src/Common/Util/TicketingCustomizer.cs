@@ -12,19 +12,12 @@ namespace Com.Evletro.Common.Util
 	{
 		public virtual Layout<View> GetTicketInfoForTripOverview(Trip trip, ICommand ticketButtonClickedCommand)
 		{
-			return GetTicketInfoForTripDetailOverview(trip, ticketButtonClickedCommand);
+			return null;
 		}
 
 		public virtual Layout<View> GetTicketInfoForTripDetailOverview(Trip trip, ICommand ticketButtonClickedCommand)
 		{
-			var ticket = trip.Tickets.Count > 0 ? GetMostImportantTicket(trip) : null;
-			if (ticket == null)
-			{
-				return null;
-			}
-			var layout = new StackLayout { Children = { new Label { Text = ticket.Name } } };
-			layout.GestureRecognizers.Add(new TapGestureRecognizer { Command = ticketButtonClickedCommand });
-			return layout;
+			return null;
 		}
 
 		public virtual Ticket GetMostImportantTicket(Trip trip)
