@@ -19,7 +19,7 @@ namespace Com.Evletro.Common.Commands
 		public EvletroCommand(string action, Dictionary<string, object> parameters)
 		{
 			CommandAction = action;
-			_parameters = parameters != null ? new Dictionary<string, object>(parameters) : new Dictionary<string, object>();
+			_parameters = parameters ?? new Dictionary<string, object>();
 		}
 
 		public object GetParameter(string key)

@@ -101,8 +101,6 @@ namespace Com.Evletro.Common.Util.Location
 		public void Dispose()
 		{
 			StopLocationTracking();
-			OnPositionAquired = null;
-			OnPositionResolved = null;
 		}
 	}
 }
