@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Com.Evletro.Common.Efa.Basic;
 
 namespace Com.Evletro.Common.Efa.Content
@@ -14,16 +13,7 @@ namespace Com.Evletro.Common.Efa.Content
 		public void FindStops(string name, Action<List<Odv>> onFound)
 		{
 			var query = "XML_STOPFINDER_REQUEST?name_sf=" + Uri.EscapeDataString(name ?? "");
-			Request(query, json => json["stops"].ToObject<List<Odv>>().Select(WithGlobalId).ToList(), onFound);
-		}
-
-		/// <summary>
-		/// The timetable server's stop ids are country-wide stop ids.
-		/// </summary>
-		private static Odv WithGlobalId(Odv stop)
-		{
-			stop.AdditionalStopInfo = new AdditionalStopInfo { GlobalId = stop.Id };
-			return stop;
+			Request(query, ParseStops, onFound);
 		}
 	}
 }

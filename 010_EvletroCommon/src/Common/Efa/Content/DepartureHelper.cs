@@ -41,7 +41,7 @@ namespace Com.Evletro.Common.Efa.Content
 		{
 			var query = string.Format(CultureInfo.InvariantCulture, "XML_COORD_REQUEST?coord={0}:{1}:WGS84&radius={2}&max={3}",
 				odv.Longitude, odv.Latitude, radius > 0 ? radius : 1000, maxResults > 0 ? maxResults : 10);
-			Request(query, json => json["stops"].ToObject<List<Odv>>(), stops => _listener.OnNearbyStopsDetermined(stops));
+			Request(query, ParseStops, stops => _listener.OnNearbyStopsDetermined(stops));
 		}
 
 		/// <summary>
@@ -52,6 +52,16 @@ namespace Com.Evletro.Common.Efa.Content
 			var query = string.Format(CultureInfo.InvariantCulture, "XML_DM_REQUEST?name_dm={0}&itdDate={1:yyyyMMdd}&itdTime={1:HHmm}",
 				Uri.EscapeDataString(odv.Id), DateTime.Now);
 			Request(query, json => json["departures"].ToObject<List<Departure>>(), departures => _listener.OnDepartureRequestFinished(odv, departures));
+		}
+
+		/// <summary>
+		/// The stops of an answer; the timetable server's stop ids are country-wide stop ids.
+		/// </summary>
+		private static List<Odv> ParseStops(JObject json)
+		{
+			var stops = json["stops"].ToObject<List<Odv>>();
+			stops.ForEach(stop => stop.AdditionalStopInfo = new AdditionalStopInfo { GlobalId = stop.Id });
+			return stops;
 		}
 
 		private void Request<T>(string query, Func<JObject, T> parse, Action<T> onResult)
