@@ -11,10 +11,7 @@ namespace Com.Evletro.Common.Util
 
 		public void AddHandler(IOpenUriHandler handler)
 		{
-			if (!_handlers.Contains(handler))
-			{
-				_handlers.Add(handler);
-			}
+			_handlers.Add(handler);
 		}
 	}
 }

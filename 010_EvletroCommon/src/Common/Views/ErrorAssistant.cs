@@ -14,9 +14,9 @@ namespace Com.Evletro.Common.Views
 			var layout = new StackLayout { Padding = EvletroThickness.Thickness(12, 12) };
 			layout.Children.Add(new Label { Text = parameters.Header, FontAttributes = FontAttributes.Bold });
 			layout.Children.Add(new Label { Text = parameters.Description });
-			for (int i = 0; i < (parameters.ActionLabels?.Count ?? 0); i++)
+			for (int i = 0; i < parameters.ActionLabels.Count; i++)
 			{
-				var action = i < (parameters.Actions?.Count ?? 0) ? parameters.Actions[i] : null;
+				var action = i < parameters.Actions.Count ? parameters.Actions[i] : null;
 				var button = new Button { Text = parameters.ActionLabels[i] };
 				button.Clicked += (sender, e) => action?.Invoke();
 				layout.Children.Add(button);
