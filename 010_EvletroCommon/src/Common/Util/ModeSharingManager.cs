@@ -7,20 +7,13 @@ namespace Com.Evletro.Common.Util
 {
 	/// <summary>
 	/// Adds the sharing-vehicle parameters to the map's coord requests and filters their results.
-	/// An app puts its subclass into AppConfig.Instance.ModeSharingManager.
+	/// An app puts its subclass into AppConfig.Instance.ModeSharingManager; this one adds none and
+	/// keeps every result.
 	/// </summary>
 	public partial class ModeSharingManager
 	{
 		public virtual void AddNeededParameters(CoordRequest currentRequest, string sharingRefId = null)
 		{
-			if (!string.IsNullOrEmpty(sharingRefId))
-			{
-				AddSharingRefId(currentRequest, sharingRefId);
-			}
-			else
-			{
-				AddBoundingBoxParameters(currentRequest);
-			}
 		}
 
 		public virtual List<Odv> FilterCoordRespone(List<Odv> foundMatches)
