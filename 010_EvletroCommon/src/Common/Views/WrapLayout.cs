@@ -12,7 +12,7 @@ namespace Com.Evletro.Common.Views
 
 		public double VerticalSpacing { get; set; }
 
-		public double HorizontalSpacing { get; set; } = 4;
+		private const double HorizontalSpacing = 4;
 
 		protected override SizeRequest OnMeasure(double widthConstraint, double heightConstraint)
 		{
