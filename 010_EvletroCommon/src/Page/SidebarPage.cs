@@ -5,8 +5,8 @@ using Xamarin.Forms;
 namespace Com.Evletro.Common.Page
 {
 	/// <summary>
-	/// Shell of the app: its first page lists the sidebar sections of AppConfig; a tap opens the
-	/// section's page above it.
+	/// Shell of the app: its first page lists the sidebar sections of AppConfig whose condition
+	/// holds; a tap opens the section's page above it.
 	/// </summary>
 	public partial class SidebarPage : EvletroNavigationPage
 	{
@@ -27,7 +27,7 @@ namespace Com.Evletro.Common.Page
 				list.SelectedItem = null;
 				OpenSection(((SidebarMenuEntry)e.Item).Key);
 			};
-			list.ItemsSource = global::AppConfig.Instance.SidebarMenuEntries;
+			RootPage.Appearing += (sender, e) => list.ItemsSource = global::AppConfig.Instance.SidebarMenuEntries.Where(entry => entry.IsShown).ToList();
 			((ContentPage)RootPage).Content = list;
 		}
 
