@@ -1,9 +1,11 @@
 // Stand-in for Android's process main thread (android.app.ActivityThread): the activity stack.
 // Activities start and finish on the main thread's queue, with OnCreate/OnResume/OnPause as on a phone.
+// An intent for a bound Java activity (002's AlrorelActivity) starts its Java-side class.
 using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.OS;
+using Java.Interop;
 
 namespace Android.App
 {
@@ -30,7 +32,8 @@ namespace Android.App
 		{
 			Looper.MainLooper.Post(() =>
 			{
-				Activity activity = (Activity)Activator.CreateInstance(intent.ActivityType, true);
+				Type type = JavaRuntime.JavaSideClass(intent.ActivityType) ?? intent.ActivityType;
+				Activity activity = (Activity)Activator.CreateInstance(type, true);
 				Activity previous = Top;
 				if (previous != null && previous.IsResumed)
 				{
