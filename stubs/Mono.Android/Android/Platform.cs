@@ -56,7 +56,6 @@ namespace Android.Content.PM
 	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
 	public abstract partial class PackageManager : Java.Lang.Object
 	{
-		protected PackageManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -74,7 +73,6 @@ namespace Android.Graphics
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
 	public sealed partial class Bitmap : Java.Lang.Object
 	{
-		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -113,7 +111,6 @@ namespace Android.Locations
 	[Register ("android/location/LocationManager", DoNotGenerateAcw = true)]
 	public partial class LocationManager : Java.Lang.Object
 	{
-		protected LocationManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -149,7 +146,6 @@ namespace Android.OS
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public partial class Handler : Java.Lang.Object
 	{
-		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/os/Message", DoNotGenerateAcw = true)]
@@ -257,7 +253,6 @@ namespace AndroidX.AppCompat.App
 	[Register ("androidx/appcompat/app/ActionBarDrawerToggle", DoNotGenerateAcw = true)]
 	public partial class ActionBarDrawerToggle : Java.Lang.Object
 	{
-		protected ActionBarDrawerToggle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 

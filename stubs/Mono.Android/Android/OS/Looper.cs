@@ -102,29 +102,6 @@ namespace Android.OS
 			{
 				_looper.Post(() => d(state));
 			}
-
-			public override void Send(SendOrPostCallback d, object state)
-			{
-				if (_looper.IsCurrentThread)
-				{
-					d(state);
-					return;
-				}
-				using (ManualResetEventSlim done = new ManualResetEventSlim())
-				{
-					_looper.Post(() =>
-					{
-						d(state);
-						done.Set();
-					});
-					done.Wait();
-				}
-			}
-
-			public override SynchronizationContext CreateCopy()
-			{
-				return this;
-			}
 		}
 	}
 }

@@ -12,60 +12,45 @@ namespace Android.Runtime
 {
 	public partial class JavaList : Java.Lang.Object
 	{
-		internal JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IList) R.ToManaged (R.Lookup (handle), typeof (IList));
 		public static IntPtr ToLocalJniHandle (IList items) => R.ToHandle (R.ToJava (items));
 	}
 
 	public partial class JavaList<T> : JavaList
 	{
-		internal JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IList<T>) R.ToManaged (R.Lookup (handle), typeof (IList<T>));
 		public static IntPtr ToLocalJniHandle (IList<T> list) => R.ToHandle (R.ToJava (list));
 	}
 
 	public partial class JavaSet : Java.Lang.Object
 	{
-		internal JavaSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
 		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (ICollection) R.ToManaged (R.Lookup (handle), typeof (IList));
 	}
 
 	public partial class JavaSet<T> : JavaSet
 	{
-		internal JavaSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
 		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (ICollection<T>) R.ToManaged (R.Lookup (handle), typeof (IList<T>));
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => R.ToHandle (R.ToJava (items));
 	}
 
 	public partial class JavaCollection : Java.Lang.Object
 	{
-		internal JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	public partial class JavaCollection<T> : JavaCollection
 	{
-		internal JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (ICollection<T>) R.ToManaged (R.Lookup (handle), typeof (IList<T>));
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => R.ToHandle (R.ToJava (items));
 	}
 
 	public partial class JavaDictionary : Java.Lang.Object
 	{
-		internal JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
 		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IDictionary) R.ToManaged (R.Lookup (handle), typeof (IDictionary));
 		public static IntPtr ToLocalJniHandle (IDictionary dictionary) => R.ToHandle (R.ToJava (dictionary));
 	}
 
 	public partial class JavaDictionary<K, V> : JavaDictionary
 	{
-		internal JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
 		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IDictionary<K, V>) R.ToManaged (R.Lookup (handle), typeof (IDictionary<K, V>));
 		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) => R.ToHandle (R.ToJava (dictionary));
 	}

@@ -289,19 +289,14 @@ namespace Java.Interop
 
 		static bool IsJavaSide (Type t) => t.GetCustomAttributes<JavaSideAttribute> (true).Any () || (t.BaseType != null && IsJavaSide (t.BaseType));
 
-		/// <summary>java.lang members of strings, boxed values, enums and lists.</summary>
+		/// <summary>java.lang members of strings, boxed values and enums.</summary>
 		static bool Builtin (object v, string name, object[] args, out object r)
 		{
 			r = name switch {
 				"toString" => v is bool b ? (b ? "true" : "false") : Convert.ToString (v, CultureInfo.InvariantCulture),
-				"hashCode" => v.GetHashCode (),
-				"equals" => Equals (v, args [0]),
 				"ordinal" when v is System.Enum => Convert.ToInt32 (v),
-				"name" when v is System.Enum => v.ToString (),
-				"booleanValue" or "doubleValue" or "intValue" or "longValue" or "floatValue" when v is IConvertible
-					=> Convert.ChangeType (v, name [0] switch { 'b' => typeof (bool), 'd' => typeof (double), 'i' => typeof (int), 'l' => typeof (long), _ => typeof (float) }, CultureInfo.InvariantCulture),
-				"size" when v is ICollection c => c.Count,
-				"get" when v is IList l => l [Convert.ToInt32 (args [0])],
+				"booleanValue" or "doubleValue" or "intValue" when v is IConvertible
+					=> Convert.ChangeType (v, name [0] switch { 'b' => typeof (bool), 'd' => typeof (double), _ => typeof (int) }, CultureInfo.InvariantCulture),
 				_ => null,
 			};
 			return r != null;

@@ -2,7 +2,6 @@
 // JniType, IJavaPeerable, TypeManager) and Xamarin.Android's XAPeerMembers (Mono.Android): every call
 // goes to the host's in-process Java runtime (JavaRuntime).
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Android.Runtime;
 using R = Java.Interop.JavaRuntime;
@@ -56,8 +55,6 @@ namespace Java.Interop
 	public enum JniManagedPeerStates
 	{
 		None = 0,
-		Activatable = 1,
-		Replaceable = 2,
 	}
 
 	public partial interface IJavaPeerable : IDisposable
@@ -161,15 +158,12 @@ namespace Java.Interop
 		}
 	}
 
-	/// <summary>Java class name to managed type maps of the binding assemblies.</summary>
+	/// <summary>Java class name to managed type maps of the binding assemblies (the runtime finds binding
+	/// types by their [Register] names instead).</summary>
 	public static partial class TypeManager
 	{
-		static readonly List<(string[] Packages, Converter<string, Type>[] Lookups)> packages = new List<(string[], Converter<string, Type>[])> ();
-
 		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
 		{
-			lock (TypeManager.packages)
-				TypeManager.packages.Add ((packages, lookups));
 		}
 
 		public static string LookupTypeMapping (string[] mappings, string javaType)

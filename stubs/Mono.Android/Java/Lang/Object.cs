@@ -48,8 +48,6 @@ namespace Java.Lang
 		public virtual bool Equals (Object obj)
 			=> ReferenceEquals (this, obj) || (obj != null && Handle != IntPtr.Zero && obj.Handle == Handle);
 
-		public override int GetHashCode () => base.GetHashCode ();
-
 		/// <summary>The Java side's toString() for a wrapper; the C# name for a peer made in C#.</summary>
 		public override string ToString () => JavaRuntime.JavaToString (Handle, this) ?? base.ToString ();
 

@@ -11,11 +11,6 @@ namespace Java.Lang
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
 
-		public Throwable ()
-		{
-			Handle = JavaRuntime.NewPeer (this);
-		}
-
 		public Throwable (string message, global::System.Exception inner = null)
 			: base (message, inner)
 		{
@@ -67,15 +62,6 @@ namespace Java.Lang
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable
 	{
-		public Exception ()
-		{
-		}
-
-		public Exception (string message)
-			: base (message)
-		{
-		}
-
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{

@@ -17,9 +17,6 @@ namespace Java.Lang
 
 		[Register ("ordinal", "()I", "")]
 		public int Ordinal () => JavaRuntime.As<int> (JavaRuntime.Call (Handle, "ordinal"));
-
-		[Register ("name", "()Ljava/lang/String;", "")]
-		public string Name () => (string) JavaRuntime.Call (Handle, "name");
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
@@ -43,9 +40,6 @@ namespace Java.Lang
 
 		[Register ("intValue", "()I", "")]
 		public virtual int IntValue () => JavaRuntime.As<int> (JavaRuntime.Call (Handle, "intValue"));
-
-		[Register ("longValue", "()J", "")]
-		public virtual long LongValue () => JavaRuntime.As<long> (JavaRuntime.Call (Handle, "longValue"));
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
@@ -181,12 +175,6 @@ namespace Java.IO
 	public partial class File : Java.Lang.Object
 	{
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("java/io/InputStream", DoNotGenerateAcw = true)]
-	public abstract partial class InputStream : Java.Lang.Object
-	{
-		protected InputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]
