@@ -434,19 +434,20 @@ namespace Java.Interop
 			return FieldValue (Field (JavaSideType (cls), cls, name, true), null);
 		}
 
-		internal static object GetField (IntPtr target, IntPtr fieldId)
+		/// <summary>The field a JNI field id names: static on a class handle, else on the Java-side object.</summary>
+		static MemberInfo Field (IntPtr target, IntPtr fieldId, out object instance)
 		{
 			var m = (Member) Lookup (fieldId);
 			var o = Lookup (target);
-			return o is JavaClass c ? FieldValue (Field (c.Type, c.Name, m.Name, true), null) : FieldValue (Field (IsJavaSide (o.GetType ()) ? o.GetType () : null, m.Class.Name, m.Name, false), o);
+			instance = o is JavaClass ? null : o;
+			return o is JavaClass c ? Field (c.Type, c.Name, m.Name, true) : Field (IsJavaSide (o.GetType ()) ? o.GetType () : null, m.Class.Name, m.Name, false);
 		}
+
+		internal static object GetField (IntPtr target, IntPtr fieldId) => FieldValue (Field (target, fieldId, out var instance), instance);
 
 		internal static void SetField (IntPtr target, IntPtr fieldId, object value)
 		{
-			var m = (Member) Lookup (fieldId);
-			var o = Lookup (target);
-			var f = o is JavaClass c ? Field (c.Type, c.Name, m.Name, true) : Field (IsJavaSide (o.GetType ()) ? o.GetType () : null, m.Class.Name, m.Name, false);
-			var instance = o is JavaClass ? null : o;
+			var f = Field (target, fieldId, out var instance);
 			if (f is FieldInfo fi)
 				fi.SetValue (instance, Coerce (value, fi.FieldType));
 			else

@@ -36,7 +36,7 @@ namespace Java.Interop
 		public IntPtr Handle { get; }
 	}
 
-	public sealed partial class JniType : IDisposable
+	public sealed partial class JniType
 	{
 		internal JniType (string name)
 		{
@@ -46,30 +46,11 @@ namespace Java.Interop
 		internal string Name { get; }
 
 		public JniObjectReference PeerReference => new JniObjectReference (R.ClassHandle (Name));
-
-		public void Dispose ()
-		{
-		}
 	}
 
-	public enum JniManagedPeerStates
-	{
-		None = 0,
-	}
-
+	/// <summary>A Java peer; the bindings only name it (as a base of their interfaces and as <c>self</c>).</summary>
 	public partial interface IJavaPeerable : IDisposable
 	{
-		JniObjectReference PeerReference { get; }
-		JniPeerMembers JniPeerMembers { get; }
-		int JniIdentityHashCode { get; }
-		JniManagedPeerStates JniManagedPeerState { get; }
-		void Disposed ();
-		void DisposeUnlessReferenced ();
-		void Finalized ();
-		void SetJniIdentityHashCode (int value);
-		void SetJniManagedPeerState (JniManagedPeerStates value);
-		void SetPeerReference (JniObjectReference reference);
-		void UnregisterFromRuntime ();
 	}
 
 	/// <summary>The Java members of one bound class, called by their encoded name ("name.(sig)R").</summary>
@@ -192,13 +173,8 @@ namespace Android.Runtime
 		{
 		}
 
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
-			: base (jniPeerTypeName, managedPeerType)
-		{
-		}
-
 		/// <summary>Called by the shop binding (not in Xamarin.Android): same as the constructor.</summary>
 		public static XAPeerMembers Create (string jniPeerTypeName, Type managedPeerType, bool isInterface = false)
-			=> new XAPeerMembers (jniPeerTypeName, managedPeerType, isInterface);
+			=> new XAPeerMembers (jniPeerTypeName, managedPeerType);
 	}
 }

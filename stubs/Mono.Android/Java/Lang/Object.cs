@@ -60,16 +60,5 @@ namespace Java.Lang
 		protected virtual void Dispose (bool disposing)
 		{
 		}
-
-		JniObjectReference IJavaPeerable.PeerReference => new JniObjectReference (Handle);
-		int IJavaPeerable.JniIdentityHashCode => GetHashCode ();
-		JniManagedPeerStates IJavaPeerable.JniManagedPeerState => JniManagedPeerStates.None;
-		void IJavaPeerable.Disposed () { }
-		void IJavaPeerable.DisposeUnlessReferenced () { }
-		void IJavaPeerable.Finalized () { }
-		void IJavaPeerable.SetJniIdentityHashCode (int value) { }
-		void IJavaPeerable.SetJniManagedPeerState (JniManagedPeerStates value) { }
-		void IJavaPeerable.SetPeerReference (JniObjectReference reference) => SetHandle (reference.Handle, JniHandleOwnership.DoNotTransfer);
-		void IJavaPeerable.UnregisterFromRuntime () { }
 	}
 }

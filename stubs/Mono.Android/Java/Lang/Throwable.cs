@@ -39,24 +39,7 @@ namespace Java.Lang
 
 		public void Dispose ()
 		{
-			Dispose (true);
-			GC.SuppressFinalize (this);
 		}
-
-		protected virtual void Dispose (bool disposing)
-		{
-		}
-
-		JniObjectReference IJavaPeerable.PeerReference => new JniObjectReference (Handle);
-		int IJavaPeerable.JniIdentityHashCode => GetHashCode ();
-		JniManagedPeerStates IJavaPeerable.JniManagedPeerState => JniManagedPeerStates.None;
-		void IJavaPeerable.Disposed () { }
-		void IJavaPeerable.DisposeUnlessReferenced () { }
-		void IJavaPeerable.Finalized () { }
-		void IJavaPeerable.SetJniIdentityHashCode (int value) { }
-		void IJavaPeerable.SetJniManagedPeerState (JniManagedPeerStates value) { }
-		void IJavaPeerable.SetPeerReference (JniObjectReference reference) => SetHandle (reference.Handle, JniHandleOwnership.DoNotTransfer);
-		void IJavaPeerable.UnregisterFromRuntime () { }
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
