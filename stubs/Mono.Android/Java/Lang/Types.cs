@@ -3,7 +3,6 @@
 // name. Boxed Java values (Boolean, Double, Integer) read the Java-side value through the runtime; Date
 // and BigDecimal made in C# are peers whose [Register]ed getters the Java side reads.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
@@ -60,20 +59,10 @@ namespace Java.Lang
 		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	[Register ("java/lang/CharSequence", "", "")]
 	public partial interface ICharSequence : IJavaObject, IJavaPeerable, IEnumerable<char>
 	{
 		string ToString ();
-	}
-
-	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
-	internal partial class ICharSequenceInvoker : Object, ICharSequence
-	{
-		public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public IEnumerator<char> GetEnumerator () => ToString ().GetEnumerator ();
-
-		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 	}
 }
 
