@@ -9,8 +9,6 @@ namespace Java.Lang
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
 	public partial class Throwable : global::System.Exception, IJavaObject, IJavaPeerable
 	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
-
 		public Throwable (string message, global::System.Exception inner = null)
 			: base (message, inner)
 		{
@@ -25,11 +23,9 @@ namespace Java.Lang
 
 		public IntPtr Handle { get; protected set; }
 
-		public virtual JniPeerMembers JniPeerMembers => _members;
+		protected virtual IntPtr ThresholdClass => JavaRuntime.ClassHandle ("java/lang/Throwable");
 
-		protected virtual IntPtr ThresholdClass => JniPeerMembers.JniPeerType.PeerReference.Handle;
-
-		protected virtual Type ThresholdType => JniPeerMembers.ManagedPeerType;
+		protected virtual Type ThresholdType => typeof (Throwable);
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
