@@ -33,11 +33,7 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => R.ToHandle (R.ToJava (items));
 	}
 
-	public partial class JavaCollection : Java.Lang.Object
-	{
-	}
-
-	public partial class JavaCollection<T> : JavaCollection
+	public partial class JavaCollection<T> : Java.Lang.Object
 	{
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (ICollection<T>) R.ToManaged (R.Lookup (handle), typeof (IList<T>));
 		public static IntPtr ToLocalJniHandle (ICollection<T> items) => R.ToHandle (R.ToJava (items));

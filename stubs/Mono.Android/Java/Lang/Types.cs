@@ -166,14 +166,8 @@ namespace Java.IO
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]
-	public abstract partial class OutputStream : Java.Lang.Object
-	{
-		protected OutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
 	[Register ("java/io/ObjectOutputStream", DoNotGenerateAcw = true)]
-	public partial class ObjectOutputStream : OutputStream
+	public partial class ObjectOutputStream : Java.Lang.Object
 	{
 		protected ObjectOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
@@ -181,11 +175,6 @@ namespace Java.IO
 
 namespace Kotlin
 {
-	[Register ("kotlin/Function", "", "")]
-	public partial interface IFunction : IJavaObject, IJavaPeerable
-	{
-	}
-
 	[Register ("kotlin/Pair", DoNotGenerateAcw = true)]
 	public sealed partial class Pair : Java.Lang.Object
 	{
@@ -204,14 +193,14 @@ namespace Kotlin.Reflect
 namespace Kotlin.Jvm.Functions
 {
 	[Register ("kotlin/jvm/functions/Function0", "", "Kotlin.Jvm.Functions.IFunction0Invoker")]
-	public partial interface IFunction0 : Kotlin.IFunction
+	public partial interface IFunction0 : IJavaObject, IJavaPeerable
 	{
 		[Register ("invoke", "()Ljava/lang/Object;", "GetInvokeHandler:Kotlin.Jvm.Functions.IFunction0Invoker")]
 		Java.Lang.Object Invoke ();
 	}
 
 	[Register ("kotlin/jvm/functions/Function1", "", "Kotlin.Jvm.Functions.IFunction1Invoker")]
-	public partial interface IFunction1 : Kotlin.IFunction
+	public partial interface IFunction1 : IJavaObject, IJavaPeerable
 	{
 		[Register ("invoke", "(Ljava/lang/Object;)Ljava/lang/Object;", "GetInvoke_Ljava_lang_Object_Handler:Kotlin.Jvm.Functions.IFunction1Invoker")]
 		Java.Lang.Object Invoke (Java.Lang.Object p0);
