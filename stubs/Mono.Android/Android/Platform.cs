@@ -36,18 +36,9 @@ namespace Android.Appwidget
 	}
 
 	[Register ("android/appwidget/AppWidgetProvider", DoNotGenerateAcw = true)]
-	public partial class AppWidgetProvider : BroadcastReceiver
+	public partial class AppWidgetProvider : Java.Lang.Object
 	{
 		protected AppWidgetProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
-namespace Android.Content
-{
-	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
-	public abstract partial class BroadcastReceiver : Java.Lang.Object
-	{
-		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
