@@ -289,19 +289,14 @@ namespace Java.Interop
 
 		static bool IsJavaSide (Type t) => t.GetCustomAttributes<JavaSideAttribute> (true).Any () || (t.BaseType != null && IsJavaSide (t.BaseType));
 
-		/// <summary>java.lang members of strings, boxed values, enums and lists.</summary>
+		/// <summary>java.lang members of strings, boxed values and enums.</summary>
 		static bool Builtin (object v, string name, object[] args, out object r)
 		{
 			r = name switch {
 				"toString" => v is bool b ? (b ? "true" : "false") : Convert.ToString (v, CultureInfo.InvariantCulture),
-				"hashCode" => v.GetHashCode (),
-				"equals" => Equals (v, args [0]),
 				"ordinal" when v is System.Enum => Convert.ToInt32 (v),
-				"name" when v is System.Enum => v.ToString (),
-				"booleanValue" or "doubleValue" or "intValue" or "longValue" or "floatValue" when v is IConvertible
-					=> Convert.ChangeType (v, name [0] switch { 'b' => typeof (bool), 'd' => typeof (double), 'i' => typeof (int), 'l' => typeof (long), _ => typeof (float) }, CultureInfo.InvariantCulture),
-				"size" when v is ICollection c => c.Count,
-				"get" when v is IList l => l [Convert.ToInt32 (args [0])],
+				"booleanValue" or "doubleValue" or "intValue" when v is IConvertible
+					=> Convert.ChangeType (v, name [0] switch { 'b' => typeof (bool), 'd' => typeof (double), _ => typeof (int) }, CultureInfo.InvariantCulture),
 				_ => null,
 			};
 			return r != null;
@@ -439,19 +434,20 @@ namespace Java.Interop
 			return FieldValue (Field (JavaSideType (cls), cls, name, true), null);
 		}
 
-		internal static object GetField (IntPtr target, IntPtr fieldId)
+		/// <summary>The field a JNI field id names: static on a class handle, else on the Java-side object.</summary>
+		static MemberInfo Field (IntPtr target, IntPtr fieldId, out object instance)
 		{
 			var m = (Member) Lookup (fieldId);
 			var o = Lookup (target);
-			return o is JavaClass c ? FieldValue (Field (c.Type, c.Name, m.Name, true), null) : FieldValue (Field (IsJavaSide (o.GetType ()) ? o.GetType () : null, m.Class.Name, m.Name, false), o);
+			instance = o is JavaClass ? null : o;
+			return o is JavaClass c ? Field (c.Type, c.Name, m.Name, true) : Field (IsJavaSide (o.GetType ()) ? o.GetType () : null, m.Class.Name, m.Name, false);
 		}
+
+		internal static object GetField (IntPtr target, IntPtr fieldId) => FieldValue (Field (target, fieldId, out var instance), instance);
 
 		internal static void SetField (IntPtr target, IntPtr fieldId, object value)
 		{
-			var m = (Member) Lookup (fieldId);
-			var o = Lookup (target);
-			var f = o is JavaClass c ? Field (c.Type, c.Name, m.Name, true) : Field (IsJavaSide (o.GetType ()) ? o.GetType () : null, m.Class.Name, m.Name, false);
-			var instance = o is JavaClass ? null : o;
+			var f = Field (target, fieldId, out var instance);
 			if (f is FieldInfo fi)
 				fi.SetValue (instance, Coerce (value, fi.FieldType));
 			else

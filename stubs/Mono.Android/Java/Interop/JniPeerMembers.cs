@@ -2,7 +2,6 @@
 // JniType, IJavaPeerable, TypeManager) and Xamarin.Android's XAPeerMembers (Mono.Android): every call
 // goes to the host's in-process Java runtime (JavaRuntime).
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Android.Runtime;
 using R = Java.Interop.JavaRuntime;
@@ -37,7 +36,7 @@ namespace Java.Interop
 		public IntPtr Handle { get; }
 	}
 
-	public sealed partial class JniType : IDisposable
+	public sealed partial class JniType
 	{
 		internal JniType (string name)
 		{
@@ -47,32 +46,11 @@ namespace Java.Interop
 		internal string Name { get; }
 
 		public JniObjectReference PeerReference => new JniObjectReference (R.ClassHandle (Name));
-
-		public void Dispose ()
-		{
-		}
 	}
 
-	public enum JniManagedPeerStates
-	{
-		None = 0,
-		Activatable = 1,
-		Replaceable = 2,
-	}
-
+	/// <summary>A Java peer; the bindings only name it (as a base of their interfaces and as <c>self</c>).</summary>
 	public partial interface IJavaPeerable : IDisposable
 	{
-		JniObjectReference PeerReference { get; }
-		JniPeerMembers JniPeerMembers { get; }
-		int JniIdentityHashCode { get; }
-		JniManagedPeerStates JniManagedPeerState { get; }
-		void Disposed ();
-		void DisposeUnlessReferenced ();
-		void Finalized ();
-		void SetJniIdentityHashCode (int value);
-		void SetJniManagedPeerState (JniManagedPeerStates value);
-		void SetPeerReference (JniObjectReference reference);
-		void UnregisterFromRuntime ();
 	}
 
 	/// <summary>The Java members of one bound class, called by their encoded name ("name.(sig)R").</summary>
@@ -161,15 +139,12 @@ namespace Java.Interop
 		}
 	}
 
-	/// <summary>Java class name to managed type maps of the binding assemblies.</summary>
+	/// <summary>Java class name to managed type maps of the binding assemblies (the runtime finds binding
+	/// types by their [Register] names instead).</summary>
 	public static partial class TypeManager
 	{
-		static readonly List<(string[] Packages, Converter<string, Type>[] Lookups)> packages = new List<(string[], Converter<string, Type>[])> ();
-
 		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
 		{
-			lock (TypeManager.packages)
-				TypeManager.packages.Add ((packages, lookups));
 		}
 
 		public static string LookupTypeMapping (string[] mappings, string javaType)
@@ -198,13 +173,8 @@ namespace Android.Runtime
 		{
 		}
 
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
-			: base (jniPeerTypeName, managedPeerType)
-		{
-		}
-
 		/// <summary>Called by the shop binding (not in Xamarin.Android): same as the constructor.</summary>
 		public static XAPeerMembers Create (string jniPeerTypeName, Type managedPeerType, bool isInterface = false)
-			=> new XAPeerMembers (jniPeerTypeName, managedPeerType, isInterface);
+			=> new XAPeerMembers (jniPeerTypeName, managedPeerType);
 	}
 }

@@ -48,8 +48,6 @@ namespace Java.Lang
 		public virtual bool Equals (Object obj)
 			=> ReferenceEquals (this, obj) || (obj != null && Handle != IntPtr.Zero && obj.Handle == Handle);
 
-		public override int GetHashCode () => base.GetHashCode ();
-
 		/// <summary>The Java side's toString() for a wrapper; the C# name for a peer made in C#.</summary>
 		public override string ToString () => JavaRuntime.JavaToString (Handle, this) ?? base.ToString ();
 
@@ -62,16 +60,5 @@ namespace Java.Lang
 		protected virtual void Dispose (bool disposing)
 		{
 		}
-
-		JniObjectReference IJavaPeerable.PeerReference => new JniObjectReference (Handle);
-		int IJavaPeerable.JniIdentityHashCode => GetHashCode ();
-		JniManagedPeerStates IJavaPeerable.JniManagedPeerState => JniManagedPeerStates.None;
-		void IJavaPeerable.Disposed () { }
-		void IJavaPeerable.DisposeUnlessReferenced () { }
-		void IJavaPeerable.Finalized () { }
-		void IJavaPeerable.SetJniIdentityHashCode (int value) { }
-		void IJavaPeerable.SetJniManagedPeerState (JniManagedPeerStates value) { }
-		void IJavaPeerable.SetPeerReference (JniObjectReference reference) => SetHandle (reference.Handle, JniHandleOwnership.DoNotTransfer);
-		void IJavaPeerable.UnregisterFromRuntime () { }
 	}
 }

@@ -9,13 +9,6 @@ namespace Java.Lang
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
 	public partial class Throwable : global::System.Exception, IJavaObject, IJavaPeerable
 	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
-
-		public Throwable ()
-		{
-			Handle = JavaRuntime.NewPeer (this);
-		}
-
 		public Throwable (string message, global::System.Exception inner = null)
 			: base (message, inner)
 		{
@@ -30,11 +23,9 @@ namespace Java.Lang
 
 		public IntPtr Handle { get; protected set; }
 
-		public virtual JniPeerMembers JniPeerMembers => _members;
+		protected virtual IntPtr ThresholdClass => JavaRuntime.ClassHandle ("java/lang/Throwable");
 
-		protected virtual IntPtr ThresholdClass => JniPeerMembers.JniPeerType.PeerReference.Handle;
-
-		protected virtual Type ThresholdType => JniPeerMembers.ManagedPeerType;
+		protected virtual Type ThresholdType => typeof (Throwable);
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
@@ -44,38 +35,12 @@ namespace Java.Lang
 
 		public void Dispose ()
 		{
-			Dispose (true);
-			GC.SuppressFinalize (this);
 		}
-
-		protected virtual void Dispose (bool disposing)
-		{
-		}
-
-		JniObjectReference IJavaPeerable.PeerReference => new JniObjectReference (Handle);
-		int IJavaPeerable.JniIdentityHashCode => GetHashCode ();
-		JniManagedPeerStates IJavaPeerable.JniManagedPeerState => JniManagedPeerStates.None;
-		void IJavaPeerable.Disposed () { }
-		void IJavaPeerable.DisposeUnlessReferenced () { }
-		void IJavaPeerable.Finalized () { }
-		void IJavaPeerable.SetJniIdentityHashCode (int value) { }
-		void IJavaPeerable.SetJniManagedPeerState (JniManagedPeerStates value) { }
-		void IJavaPeerable.SetPeerReference (JniObjectReference reference) => SetHandle (reference.Handle, JniHandleOwnership.DoNotTransfer);
-		void IJavaPeerable.UnregisterFromRuntime () { }
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable
 	{
-		public Exception ()
-		{
-		}
-
-		public Exception (string message)
-			: base (message)
-		{
-		}
-
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer)
 			: base (javaReference, transfer)
 		{

@@ -3,7 +3,6 @@
 // name. Boxed Java values (Boolean, Double, Integer) read the Java-side value through the runtime; Date
 // and BigDecimal made in C# are peers whose [Register]ed getters the Java side reads.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
@@ -17,9 +16,6 @@ namespace Java.Lang
 
 		[Register ("ordinal", "()I", "")]
 		public int Ordinal () => JavaRuntime.As<int> (JavaRuntime.Call (Handle, "ordinal"));
-
-		[Register ("name", "()Ljava/lang/String;", "")]
-		public string Name () => (string) JavaRuntime.Call (Handle, "name");
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
@@ -43,9 +39,6 @@ namespace Java.Lang
 
 		[Register ("intValue", "()I", "")]
 		public virtual int IntValue () => JavaRuntime.As<int> (JavaRuntime.Call (Handle, "intValue"));
-
-		[Register ("longValue", "()J", "")]
-		public virtual long LongValue () => JavaRuntime.As<long> (JavaRuntime.Call (Handle, "longValue"));
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
@@ -66,20 +59,10 @@ namespace Java.Lang
 		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	[Register ("java/lang/CharSequence", "", "")]
 	public partial interface ICharSequence : IJavaObject, IJavaPeerable, IEnumerable<char>
 	{
 		string ToString ();
-	}
-
-	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
-	internal partial class ICharSequenceInvoker : Object, ICharSequence
-	{
-		public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public IEnumerator<char> GetEnumerator () => ToString ().GetEnumerator ();
-
-		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 	}
 }
 
@@ -183,20 +166,8 @@ namespace Java.IO
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	[Register ("java/io/InputStream", DoNotGenerateAcw = true)]
-	public abstract partial class InputStream : Java.Lang.Object
-	{
-		protected InputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
-	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]
-	public abstract partial class OutputStream : Java.Lang.Object
-	{
-		protected OutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-
 	[Register ("java/io/ObjectOutputStream", DoNotGenerateAcw = true)]
-	public partial class ObjectOutputStream : OutputStream
+	public partial class ObjectOutputStream : Java.Lang.Object
 	{
 		protected ObjectOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
@@ -204,11 +175,6 @@ namespace Java.IO
 
 namespace Kotlin
 {
-	[Register ("kotlin/Function", "", "")]
-	public partial interface IFunction : IJavaObject, IJavaPeerable
-	{
-	}
-
 	[Register ("kotlin/Pair", DoNotGenerateAcw = true)]
 	public sealed partial class Pair : Java.Lang.Object
 	{
@@ -227,14 +193,14 @@ namespace Kotlin.Reflect
 namespace Kotlin.Jvm.Functions
 {
 	[Register ("kotlin/jvm/functions/Function0", "", "Kotlin.Jvm.Functions.IFunction0Invoker")]
-	public partial interface IFunction0 : Kotlin.IFunction
+	public partial interface IFunction0 : IJavaObject, IJavaPeerable
 	{
 		[Register ("invoke", "()Ljava/lang/Object;", "GetInvokeHandler:Kotlin.Jvm.Functions.IFunction0Invoker")]
 		Java.Lang.Object Invoke ();
 	}
 
 	[Register ("kotlin/jvm/functions/Function1", "", "Kotlin.Jvm.Functions.IFunction1Invoker")]
-	public partial interface IFunction1 : Kotlin.IFunction
+	public partial interface IFunction1 : IJavaObject, IJavaPeerable
 	{
 		[Register ("invoke", "(Ljava/lang/Object;)Ljava/lang/Object;", "GetInvoke_Ljava_lang_Object_Handler:Kotlin.Jvm.Functions.IFunction1Invoker")]
 		Java.Lang.Object Invoke (Java.Lang.Object p0);
