@@ -79,10 +79,6 @@ namespace Com.Evletro.Companion.Controller.Page
 		{
 		}
 
-		public void OnNewDeparture(Departure dep, Odv departurePoint)
-		{
-		}
-
 		private void ShowMessage()
 		{
 			ControllerListener?.OnCommandTriggered(this, new EvletroCommand(EvletroCommandAction.SHOW_MESSAGE));
