@@ -2,8 +2,8 @@
 // departures. A small HTTP server on 127.0.0.1 answering from the timetable file efa-data.json:
 //   GET /XML_COORD_REQUEST?coord=<lon>:<lat>:WGS84&radius=<m>&max=<n>   stops near a point, nearest first
 //   GET /XML_STOPFINDER_REQUEST?name_sf=<text>                        stops whose name contains the text
-//   GET /XML_DM_REQUEST?name_dm=<stop id>&itdDate=<yyyyMMdd>&itdTime=<HHmm>&limit=<n>
-//                                                                      departures of a stop from that time on
+//   GET /XML_DM_REQUEST?name_dm=<stop id>&itdDate=<yyyyMMdd>&itdTime=<HHmm>
+//                                                                      the next 10 departures of a stop from that time on
 // Answers are JSON: {"stops":[{Id, Name, PlaceName, Latitude, Longitude, Distance}]} and
 // {"departures":[{Line:{Number, Name, EfaLineID}, TowardsText, PlannedDepartureTime,
 // RealtimeDepartureTime, IsRealtimeMonitored, IsCanceled, NextStops:[{Id, Name, PlaceName,
@@ -29,33 +29,27 @@ namespace EfaServer
 		private readonly Timetable _timetable;
 
 		/// <summary>
-		/// The port listened on; the one given to Start, or a free one chosen for port 0.
+		/// http://127.0.0.1:port/, with the port given to Start or, for port 0, a free one.
 		/// </summary>
-		public int Port { get; }
-
-		public string BaseUrl => "http://127.0.0.1:" + Port + "/";
+		public string BaseUrl { get; }
 
 		/// <summary>
-		/// Listens on 127.0.0.1:port (0: any free port) and answers from dataFile (default:
-		/// efa-data.json beside the program) until Stop.
+		/// Listens on 127.0.0.1:port (0: any free port) and answers from efa-data.json beside the
+		/// program for as long as the program runs.
 		/// </summary>
-		public static TimetableServer Start(int port, string dataFile = null)
+		public static TimetableServer Start(int port)
 		{
-			return new TimetableServer(port, dataFile ?? Path.Combine(AppContext.BaseDirectory, "efa-data.json"));
+			return new TimetableServer(port);
 		}
 
-		private TimetableServer(int port, string dataFile)
+		private TimetableServer(int port)
 		{
-			_timetable = JsonSerializer.Deserialize<Timetable>(File.ReadAllText(dataFile), new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+			_timetable = JsonSerializer.Deserialize<Timetable>(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "efa-data.json")),
+				new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
 			_listener = new TcpListener(IPAddress.Loopback, port);
 			_listener.Start();
-			Port = ((IPEndPoint)_listener.LocalEndpoint).Port;
+			BaseUrl = "http://127.0.0.1:" + ((IPEndPoint)_listener.LocalEndpoint).Port + "/";
 			Task.Run(AcceptLoop);
-		}
-
-		public void Stop()
-		{
-			_listener.Stop();
 		}
 
 		private async Task AcceptLoop()
@@ -111,7 +105,7 @@ namespace EfaServer
 				case "XML_COORD_REQUEST":
 					var coord = query["coord"].Split(':');
 					double lon = double.Parse(coord[0], CultureInfo.InvariantCulture), lat = double.Parse(coord[1], CultureInfo.InvariantCulture);
-					int radius = int.Parse(query["radius"] ?? "1000"), max = int.Parse(query["max"] ?? "10");
+					int radius = int.Parse(query["radius"]), max = int.Parse(query["max"]);
 					var near = _timetable.Stops.Select(s => (stop: s, distance: Distance(lat, lon, s.Lat, s.Lon)))
 						.Where(s => s.distance <= radius).OrderBy(s => s.distance).Take(max);
 					return JsonSerializer.Serialize(new { stops = near.Select(s => StopJson(s.stop, (int)Math.Round(s.distance))) });
@@ -126,7 +120,7 @@ namespace EfaServer
 						throw new KeyNotFoundException("unknown stop " + stopId);
 					}
 					var from = DateTime.ParseExact(query["itdDate"] + query["itdTime"], "yyyyMMddHHmm", CultureInfo.InvariantCulture);
-					return JsonSerializer.Serialize(new { departures = Departures(stopId, from).Take(int.Parse(query["limit"] ?? "10")) });
+					return JsonSerializer.Serialize(new { departures = Departures(stopId, from).Take(10) });
 				default:
 					throw new ArgumentException("unknown request " + path);
 			}
