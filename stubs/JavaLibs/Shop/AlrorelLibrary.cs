@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text.Json;
+using System.Text.Json.Nodes;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -33,20 +33,11 @@ namespace JavaLibs.Shop
 		private static readonly Dictionary<string, Intent> _locationPickerIntents = new Dictionary<string, Intent>();
 		private static string _backend;
 		private static Dictionary<string, string> _syncedProducts;
-		private static bool _nextPurchasePaid;
 
 		/// <summary>
 		/// The stop the location picker returned last (name, region, global id), null before.
 		/// </summary>
-		public static string PickedLocation { get; internal set; }
-
-		/// <summary>
-		/// For tests only: the next purchase is paid (onPurchaseFinished) instead of interrupted.
-		/// </summary>
-		public static void SetNextPurchasePaid()
-		{
-			_nextPurchasePaid = true;
-		}
+		internal static string PickedLocation { get; set; }
 
 		public static void SetBackend(Context context, string backend)
 		{
@@ -162,11 +153,7 @@ namespace JavaLibs.Shop
 			{
 				return null;
 			}
-			using (JsonDocument doc = JsonDocument.Parse(File.ReadAllText(path)))
-			{
-				return doc.RootElement.GetProperty("products").EnumerateArray()
-					.ToDictionary(p => p.GetProperty("id").GetString(), p => p.GetProperty("price").GetString());
-			}
+			return JsonNode.Parse(File.ReadAllText(path))["products"].AsArray().ToDictionary(p => (string)p["id"], p => (string)p["price"]);
 		}
 
 		internal static string Price(string productId)
@@ -176,19 +163,11 @@ namespace JavaLibs.Shop
 		}
 
 		/// <summary>
-		/// The buy action of the product screen: unpaid (interrupted) unless a test set it paid.
+		/// The buy action of the product screen: the purchase stays unpaid (interrupted).
 		/// </summary>
 		internal static void Buy()
 		{
-			if (_nextPurchasePaid)
-			{
-				_nextPurchasePaid = false;
-				Notify(_purchaseListeners, "onPurchaseFinished", true, false);
-			}
-			else
-			{
-				Notify(_purchaseListeners, "onPurchaseInterrupted");
-			}
+			Notify(_purchaseListeners, "onPurchaseInterrupted");
 		}
 
 		internal static int Show(Activity activity, Type screen)

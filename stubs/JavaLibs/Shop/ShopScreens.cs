@@ -13,7 +13,7 @@ namespace JavaLibs.Shop
 	/// <summary>
 	/// A product as the shop shows it: identifier, catalogue price and lines from the app's product data.
 	/// </summary>
-	public sealed class ShopProduct
+	internal sealed class ShopProduct
 	{
 		public ShopProduct(string id, string price, List<string> lines)
 		{
