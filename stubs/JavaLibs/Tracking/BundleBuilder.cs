@@ -61,7 +61,7 @@ namespace JavaLibs.Net.Evletro.Tracking
 		public string ToJson () => new JsonObject {
 			["tripId"] = tripId,
 			["client"] = clientName,
-			["additionalInfo"] = JsonNode.Parse (additionalInfo.ToString ()),
+			["additionalInfo"] = additionalInfo.ToJson (),
 			["events"] = new JsonArray (events.Select (e => JsonNode.Parse (e)).ToArray ()),
 		}.ToJsonString ();
 
@@ -81,13 +81,15 @@ namespace JavaLibs.Net.Evletro.Tracking
 
 			public string GetDeviceVersion () => Environment.OSVersion.Version.ToString ();
 
-			public override string ToString () => new JsonObject {
+			internal JsonObject ToJson () => new JsonObject {
 				["appVersion"] = GetAppVersion (),
 				["dataVersion"] = GetDataVersion (),
 				["deviceName"] = GetDeviceName (),
 				["deviceOS"] = GetDeviceOS (),
 				["deviceVersion"] = GetDeviceVersion (),
-			}.ToJsonString ();
+			};
+
+			public override string ToString () => ToJson ().ToJsonString ();
 		}
 	}
 }
