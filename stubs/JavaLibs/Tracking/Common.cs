@@ -11,8 +11,8 @@ namespace JavaLibs.Net.Evletro.Common.Util
 	[JavaSide ("net/evletro/common/util/Context")]
 	public class Context : JavaObject
 	{
-		/// <summary>The Android context is kept by the real library; the stand-in needs nothing from it.</summary>
-		public Context (object ctx)
+		/// <summary>The real library wraps the Android context; the stand-in needs nothing from it.</summary>
+		internal Context ()
 		{
 		}
 

@@ -14,7 +14,7 @@ namespace JavaLibs.Net.Evletro.Tracking
 	{
 		public static readonly ControllerFactory INSTANCE = new ControllerFactory ();
 
-		public Controller Create (object context, object provider) => new Controller (new Context (context));
+		public Controller Create (object context, object provider) => new Controller (new Context ());
 
 		public VehicleScanner CreateVehicleScanner (object context, object @delegate) => new VehicleScanner (@delegate);
 
