@@ -34,7 +34,7 @@ namespace JavaLibs.Net.Evletro.Common.Geo
 	{
 		readonly double lat, lon;
 
-		public Coordinate (double lat, double lon)
+		internal Coordinate (double lat, double lon)
 		{
 			this.lat = lat;
 			this.lon = lon;

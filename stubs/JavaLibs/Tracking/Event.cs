@@ -86,7 +86,7 @@ namespace JavaLibs.Net.Evletro.Tracking
 			readonly Coordinate wgs84;
 			readonly int accuracy;
 
-			public Location (Coordinate wgs84, int accuracy)
+			internal Location (Coordinate wgs84, int accuracy)
 			{
 				this.wgs84 = wgs84;
 				this.accuracy = accuracy;
