@@ -1,6 +1,7 @@
 // Stand-in for the Android system around the app (launcher, main thread, screen, touch and back key):
 // starts the MainLauncher activity, runs the main-thread queue, shows the top screen as text and acts
-// on "tap <text>" / "back". Program.cs drives it from standard input; tests drive it directly.
+// on "tap <text>", "tap <row> > <element>", "type <text>", "wait <seconds>" and "back". Program.cs drives it
+// from standard input; tests drive it directly.
 using System;
 using System.Collections.Generic;
 using Stopwatch = System.Diagnostics.Stopwatch;
@@ -30,6 +31,8 @@ namespace AndroidHost
 		private Xamarin.Forms.Page _shown;
 		private Xamarin.Forms.Page _appeared;
 		private List<(string text, Action tap)> _lines = new List<(string, Action)>();
+		private List<(string text, List<(string text, Action tap)> parts)> _rows = new List<(string, List<(string, Action)>)>();
+		private InputView _field;
 
 		/// <summary>
 		/// True once the app's last activity has finished.
@@ -75,11 +78,54 @@ namespace AndroidHost
 		public bool Tap(string text)
 		{
 			Screen();
-			Action tap = _lines.FirstOrDefault(l => l.tap != null && string.Equals(l.text.Trim(), text, StringComparison.OrdinalIgnoreCase)).tap
-				?? _lines.FirstOrDefault(l => l.tap != null && l.text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).tap;
+			Action tap = Find(_lines, text);
 			tap?.Invoke();
 			Settle();
 			return tap != null;
+		}
+
+		/// <summary>
+		/// Taps the tappable element showing this text inside the first list row showing that row
+		/// text (each matched as by Tap). False when no such row or element is on screen.
+		/// </summary>
+		public bool Tap(string row, string element)
+		{
+			Screen();
+			List<(string text, Action tap)> parts = _rows.FirstOrDefault(r => string.Equals(r.text.Trim(), row, StringComparison.OrdinalIgnoreCase)).parts
+				?? _rows.FirstOrDefault(r => r.text.IndexOf(row, StringComparison.OrdinalIgnoreCase) >= 0).parts;
+			Action tap = parts == null ? null : Find(parts, element);
+			tap?.Invoke();
+			Settle();
+			return tap != null;
+		}
+
+		/// <summary>
+		/// Types the text into the first search bar or entry on screen and submits it (search button,
+		/// or the entry's Completed). False when the screen shows no such field.
+		/// </summary>
+		public bool Type(string text)
+		{
+			Screen();
+			InputView field = _field;
+			switch (field)
+			{
+				case SearchBar search:
+					search.Text = text;
+					((ISearchBarController)search).OnSearchButtonPressed();
+					break;
+				case Entry entry:
+					entry.Text = text;
+					((IEntryController)entry).SendCompleted();
+					break;
+			}
+			Settle();
+			return field != null;
+		}
+
+		private static Action Find(List<(string text, Action tap)> lines, string text)
+		{
+			return lines.FirstOrDefault(l => l.tap != null && string.Equals(l.text.Trim(), text, StringComparison.OrdinalIgnoreCase)).tap
+				?? lines.FirstOrDefault(l => l.tap != null && l.text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).tap;
 		}
 
 		/// <summary>
@@ -137,6 +183,8 @@ namespace AndroidHost
 		public string Screen()
 		{
 			_lines = new List<(string, Action)>();
+			_rows = new List<(string, List<(string, Action)>)>();
+			_field = null;
 			if (_dialogs.Count > 0)
 			{
 				Dialog dialog = _dialogs[_dialogs.Count - 1];
@@ -213,7 +261,12 @@ namespace AndroidHost
 					Add("[switch " + (toggle.IsToggled ? "on" : "off") + "]", () => toggle.IsToggled = !toggle.IsToggled);
 					return;
 				case Entry entry:
+					_field ??= entry;
 					Add("[entry " + entry.Placeholder + ": " + entry.Text + "]", null);
+					return;
+				case SearchBar search:
+					_field ??= search;
+					Add("[search " + search.Placeholder + ": " + search.Text + "]", null);
 					return;
 				case Image image:
 					Add("[image " + (image.Source as FileImageSource)?.File + "]", inheritedTap);
@@ -226,9 +279,11 @@ namespace AndroidHost
 					{
 						Cell cell = list.TemplatedItems[i];
 						int index = i;
-						string row = CellText(cell, out Action cellTap);
+						string row = CellText(cell, out List<(string text, Action tap)> parts);
+						Action cellTap = parts.Select(p => p.tap).FirstOrDefault(t => t != null);
 						// As on a phone: the list hears the row tap, and so does the row's own tap gesture.
 						Add("- " + row, () => { list.NotifyRowTapped(index, cell); cellTap?.Invoke(); });
+						_rows.Add(("- " + row, parts));
 					}
 					return;
 			}
@@ -238,9 +293,9 @@ namespace AndroidHost
 			}
 		}
 
-		private string CellText(Cell cell, out Action cellTap)
+		private string CellText(Cell cell, out List<(string text, Action tap)> parts)
 		{
-			cellTap = null;
+			parts = new List<(string, Action)>();
 			switch (cell)
 			{
 				case TextCell text:
@@ -252,7 +307,7 @@ namespace AndroidHost
 					_lines = new List<(string, Action)>();
 					Walk(viewCell.View, null);
 					string row = string.Join(" | ", _lines.Select(l => l.Item1));
-					cellTap = _lines.Select(l => l.Item2).FirstOrDefault(t => t != null);
+					parts = _lines;
 					_lines = outer;
 					return row;
 			}

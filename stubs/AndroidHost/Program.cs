@@ -1,6 +1,8 @@
 // Stand-in for the Android device the app runs on: a console program. It starts the app, prints the
-// top screen after each step and reads commands: "tap <text>", "back", "quit" (also end of input).
+// top screen after each step and reads commands: "tap <text>", "tap <row> > <element>", "type <text>",
+// "wait <seconds>", "back", "quit" (also end of input).
 using System;
+using System.Globalization;
 
 namespace AndroidHost
 {
@@ -22,13 +24,30 @@ namespace AndroidHost
 				{
 					host.Back();
 				}
+				else if (line.StartsWith("wait ") && double.TryParse(line.Substring(5), NumberStyles.Float, CultureInfo.InvariantCulture, out double seconds))
+				{
+					host.Pump((int)(seconds * 1000));
+				}
+				else if (line.StartsWith("type "))
+				{
+					if (!host.Type(line.Substring(5).Trim()))
+					{
+						Console.WriteLine("(nothing on screen takes text)");
+					}
+				}
 				else if (!line.StartsWith("tap "))
 				{
-					Console.WriteLine("(commands: tap <text>, back, quit)");
+					Console.WriteLine("(commands: tap <text>, tap <row> > <element>, type <text>, wait <seconds>, back, quit)");
 				}
-				else if (!host.Tap(line.Substring(4).Trim()))
+				else
 				{
-					Console.WriteLine("(nothing on screen shows \"" + line.Substring(4).Trim() + "\")");
+					// "tap <row> > <element>": an element inside a list row; else "tap <text>".
+					string target = line.Substring(4).Trim();
+					int split = target.IndexOf(" > ", StringComparison.Ordinal);
+					if (!(split > 0 ? host.Tap(target.Substring(0, split).Trim(), target.Substring(split + 3).Trim()) : host.Tap(target)))
+					{
+						Console.WriteLine("(nothing on screen shows \"" + target + "\")");
+					}
 				}
 				Console.Write(host.Closed ? "(app closed)" + Environment.NewLine : host.Screen());
 			}

@@ -182,7 +182,12 @@ namespace Transit.Tests
 			host.Tap("REGIO24 1 Person");
 
 			Assert.True(host.Tap("Choose stop"));
+			// A name no stop has shows the no-stops message; a part of a name lists only its stops.
+			Assert.True(host.Type("xyz"));
+			Assert.True(host.WaitFor(() => host.Screen().Contains("No stops found")), host.Screen());
+			Assert.True(host.Type("Bert"));
 			Assert.True(host.WaitFor(() => host.Screen().Contains("Bertoldsbrunnen")));
+			Assert.DoesNotContain("Oberlinden", host.Screen());
 			Assert.True(host.Tap("Bertoldsbrunnen"));
 
 			Assert.StartsWith("== REGIO24 1 Person ==", host.Screen());

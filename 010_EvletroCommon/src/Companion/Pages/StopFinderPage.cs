@@ -50,8 +50,9 @@ namespace Com.Evletro.Companion.Pages
 				switch (cmd.CommandAction)
 				{
 					case EvletroCommandAction.SHOW_SEARCH_RESULTS:
-						_message.Text = "";
-						_stops.ItemsSource = (List<Odv>)cmd.GetParameter(EvletroCommandParameter.ODV_LIST);
+						var stops = (List<Odv>)cmd.GetParameter(EvletroCommandParameter.ODV_LIST);
+						_message.Text = stops.Count == 0 ? I18n.Get("StopFinder_NoStops") : "";
+						_stops.ItemsSource = stops;
 						break;
 					case EvletroCommandAction.SHOW_MESSAGE:
 						_message.Text = I18n.Get("StopFinder_NoStops");
