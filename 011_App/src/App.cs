@@ -44,6 +44,8 @@ namespace Transit
 			AppConfig.Instance.TicketingCustomizer = new SYTARATicketingCustomizer();
 			AppConfig.Instance.ModeSharingManager = new SYTARAModeSharingManager();
 			AppConfig.Instance.ModeSharingQRCodeVehicleIDExtractor = new SYTARAModeSharingQRCodeVehicleIDExtractor();
+			// The sharing operator that 006 names everywhere: "2", Frelo.
+			AppConfig.Instance.ModeSharingBookingConfig = new ModeSharingBookingConfig { OperatorID = "2" };
 			AppConfig.Instance.OdvNamingCustomizer = new SYTARAOdvNamingCustomizer();
 			AppConfig.Instance.MapIconHelper = new ZalneDorMapIconHelper();
 			AppConfig.Instance.SettingsPageCustomizer = new SYTARASettingsPageCustomizer();

@@ -6,9 +6,10 @@
 //                                                                      the next 10 departures of a stop from that time on
 // Answers are JSON: {"stops":[{Id, Name, PlaceName, Latitude, Longitude, Distance}]} and
 // {"departures":[{Line:{Number, Name, EfaLineID}, TowardsText, PlannedDepartureTime,
-// RealtimeDepartureTime, IsRealtimeMonitored, IsCanceled, NextStops:[{Id, Name, PlaceName,
-// Latitude, Longitude, PlannedTime, RealTime}]}]}; times are local, in milliseconds since
-// 0001-01-01 like the app's DateTimeHelper.
+// RealtimeDepartureTime, IsRealtimeMonitored, IsCanceled, Notes:[{Header}], Attributes:{name: value},
+// NextStops:[{Id, Name, PlaceName, Latitude, Longitude, PlannedTime, RealTime}]}]}; times are local,
+// in milliseconds since 0001-01-01 like the app's DateTimeHelper. A route's notes (disruption hints,
+// may hold HTML) and vehicle attributes go with each of its departures.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -155,6 +156,8 @@ namespace EfaServer
 								RealtimeDepartureTime = Ms(planned.AddMinutes(route.DelayMinutes)),
 								IsRealtimeMonitored = true,
 								IsCanceled = false,
+								Notes = (route.Notes ?? new List<string>()).Select(header => new { Header = header }),
+								Attributes = route.Attributes ?? new Dictionary<string, string>(),
 								NextStops = route.Stops.Skip(index + 1).Select(s => StopJson(_timetable.Stops.First(t => t.Id == s.Id), 0,
 									Ms(start.AddMinutes(s.Minute)), Ms(start.AddMinutes(s.Minute + route.DelayMinutes)))).ToList()
 							}));
@@ -214,6 +217,8 @@ namespace EfaServer
 			public string Last { get; set; }
 			public int HeadwayMinutes { get; set; }
 			public int DelayMinutes { get; set; }
+			public List<string> Notes { get; set; }
+			public Dictionary<string, string> Attributes { get; set; }
 			public List<RouteStop> Stops { get; set; }
 		}
 

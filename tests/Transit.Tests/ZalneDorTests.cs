@@ -10,6 +10,7 @@ using Com.Evletro.Common.EvletroEventArgs;
 using Com.Evletro.Common.Page;
 using Com.Evletro.Common.Profile;
 using Com.Evletro.Common.Util;
+using Com.Evletro.Common.Util.Helpers;
 using Com.Evletro.Common.Views;
 using Com.Evletro.Companion.Efa.ViewModels.Departures;
 using Com.Evletro.Companion.Efa.Views.Departures;
@@ -331,12 +332,12 @@ namespace Transit.Tests
 		}
 
 		[Theory]
-		[InlineData("FREE_CAR=12;CAR=40", "12", "40")]
-		[InlineData("CAR_HANDICAPPED=4", null, "4")]
-		[InlineData("CAR_FAMILY_FREE=3", null, "3")]
-		public void Z9_ParkAndRideSpaces(string attributes, string free, string capacity)
+		[InlineData("FREE_CAR=12;CAR=40", "12", "40", "OPEN", "Open")]
+		[InlineData("CAR_HANDICAPPED=4", null, "4", "CLOSED", "Closed")]
+		[InlineData("CAR_FAMILY_FREE=3", null, "3", "FULL", "Full")]
+		public void Z9_ParkAndRideSpaces(string attributes, string free, string capacity, string status, string statusText)
 		{
-			var odv = new Odv { Name = "P+R Paduaallee", Type = "parking", CoordInfoDetail = new CoordInfoDetail { RealTimeInfo = new RealTimeInfo { LocationStatus = "OPEN", LastUpdate = new DateTime(2021, 3, 5, 14, 7, 0) } } };
+			var odv = new Odv { Name = "P+R Paduaallee", Type = "parking", CoordInfoDetail = new CoordInfoDetail { RealTimeInfo = new RealTimeInfo { LocationStatus = status, LastUpdate = new DateTime(2021, 3, 5, 14, 7, 0) } } };
 			foreach (var pair in attributes.Split(';').Select(a => a.Split('=')))
 			{
 				odv.Attributes[pair[0]] = pair[1];
@@ -345,7 +346,7 @@ namespace Transit.Tests
 			var template = I18n.Get("ParkObjDescLabel_Alternative_Realtime_Template");
 			Assert.Contains(template.Replace("-x-", free ?? I18n.Get("Not_Available")).Replace("-y-", capacity), texts);
 			Assert.Contains("14:07 05.03.2021", texts);
-			Assert.Contains(I18n.Get("ParkingObjectType_OPEN"), texts);
+			Assert.Contains(statusText, texts);
 		}
 
 		[Theory]
@@ -360,6 +361,11 @@ namespace Transit.Tests
 			Assert.Equal(id != null, AppConfig.Instance.ModeSharingQRCodeVehicleIDExtractor.ExtractIdFromUrl(url, out var vehicle));
 			Assert.Equal(id, vehicle?.Id);
 			Assert.Equal(id == null ? null : "bike", vehicle?.VehicleType);
+			if (vehicle != null)
+			{
+				// The started app's booking operator, Frelo, picks the bike's rental image.
+				Assert.Equal("modesharer_vehicle_2", (SharingActiveRentalViewModel.CreateInstance(new SharingRental { Vehicle = vehicle }).VehicleImageSource as FileImageSource)?.File);
+			}
 		}
 
 		[Theory]
@@ -375,12 +381,19 @@ namespace Transit.Tests
 		[Fact]
 		public void Z12_DepartureRowHints()
 		{
-			var departure = new Departure { Line = new Line { Number = "1" }, Notes = { new Note { Header = "<b>Umleitung</b> ab Hbf" } }, Attributes = { ["AVMLowFloorVeh"] = "1" } };
+			var departure = new Departure { Line = new Line { Number = "1" }, RealtimeDepartureTime = DateTimeHelper.Now() + 330000, Notes = { new Note { Header = "<b>Umleitung</b> ab Hbf" } }, Attributes = { ["AVMLowFloorVeh"] = "1" } };
 			var row = DepartureView.CreateInstance();
 			row.BindingContext = new DepartureViewModel(departure);
 			var texts = Texts(row);
 			Assert.Contains("Umleitung ab Hbf", texts);
-			Assert.Contains(I18n.Get("AVMLowFloorVehHint"), texts);
+			Assert.Contains("Low-floor vehicle", texts);
+			Assert.Contains("in 5 min", texts);
+
+			// From the start: the radar's rows show the hints that come with the timetable server's departures.
+			Assert.True(_host.Tap(I18n.Get("Sidebar_StopRadar")));
+			Assert.True(_host.WaitFor(() => _host.Screen().Contains("Low-floor vehicle"), 10000), _host.Screen());
+			Assert.Contains("Construction work at Oberlinden", _host.Screen());
+			BackToMenu();
 		}
 
 		[Theory]

@@ -23,8 +23,8 @@ namespace Com.Evletro.Companion.Efa.ViewModels.Departures
 		public string PlannedTimeText => DateTimeHelper.GetTimeString(_departure.PlannedDepartureTime, false);
 
 		/// <summary>
-		/// Minutes until the departure, by real time when known, e.g. "in 4 min" or "jetzt"; ""
-		/// for a canceled departure.
+		/// Minutes until the departure, by real time when known, e.g. "in 4 min" or "now" (texts
+		/// Departure_CountdownTemplate, Departure_CountdownNow); "" for a canceled departure.
 		/// </summary>
 		public string CountdownText
 		{
@@ -36,7 +36,7 @@ namespace Com.Evletro.Companion.Efa.ViewModels.Departures
 				}
 				long time = _departure.RealtimeDepartureTime > 0 ? _departure.RealtimeDepartureTime : _departure.PlannedDepartureTime;
 				long minutes = (time - DateTimeHelper.Now()) / 60000;
-				return minutes > 0 ? "in " + minutes + " min" : "jetzt";
+				return minutes > 0 ? Common.I18n.I18n.Get("Departure_CountdownTemplate").Replace("-minutes-", minutes.ToString()) : Common.I18n.I18n.Get("Departure_CountdownNow");
 			}
 		}
 
