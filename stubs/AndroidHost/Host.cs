@@ -57,9 +57,7 @@ namespace AndroidHost
 			MessagingCenter.Subscribe<Xamarin.Forms.Page, AlertArguments>(this, Xamarin.Forms.Page.AlertSignalName, (page, args) =>
 				_dialogs.Add(new Dialog(args.Title, args.Message, new[] { args.Accept, args.Cancel }.Where(b => b != null).ToList(), b => args.SetResult(b == args.Accept), () => args.SetResult(false))));
 			OnStarting();
-			Assembly.Load("Transit.App");
-			Type launcher = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
-				.First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+			Type launcher = Assembly.Load("Transit.App").GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
 			global::Android.App.Application.Context.StartActivity(new Intent(global::Android.App.Application.Context, launcher));
 			Settle();
 			return this;
@@ -78,7 +76,7 @@ namespace AndroidHost
 		public bool Tap(string text)
 		{
 			Screen();
-			Action tap = Find(_lines, text);
+			Action tap = Find(_lines.Where(l => l.tap != null), l => l.text, text).tap;
 			tap?.Invoke();
 			Settle();
 			return tap != null;
@@ -91,9 +89,8 @@ namespace AndroidHost
 		public bool Tap(string row, string element)
 		{
 			Screen();
-			List<(string text, Action tap)> parts = _rows.FirstOrDefault(r => string.Equals(r.text.Trim(), row, StringComparison.OrdinalIgnoreCase)).parts
-				?? _rows.FirstOrDefault(r => r.text.IndexOf(row, StringComparison.OrdinalIgnoreCase) >= 0).parts;
-			Action tap = parts == null ? null : Find(parts, element);
+			List<(string text, Action tap)> parts = Find(_rows, r => r.text, row).parts;
+			Action tap = parts == null ? null : Find(parts.Where(p => p.tap != null), p => p.text, element).tap;
 			tap?.Invoke();
 			Settle();
 			return tap != null;
@@ -122,10 +119,15 @@ namespace AndroidHost
 			return field != null;
 		}
 
-		private static Action Find(List<(string text, Action tap)> lines, string text)
+		/// <summary>
+		/// The first item showing exactly this text, else the first whose text contains it.
+		/// </summary>
+		private static T Find<T>(IEnumerable<T> items, Func<T, string> text, string wanted)
 		{
-			return lines.FirstOrDefault(l => l.tap != null && string.Equals(l.text.Trim(), text, StringComparison.OrdinalIgnoreCase)).tap
-				?? lines.FirstOrDefault(l => l.tap != null && l.text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).tap;
+			List<T> list = items.ToList();
+			int index = list.FindIndex(i => string.Equals(text(i).Trim(), wanted, StringComparison.OrdinalIgnoreCase));
+			index = index >= 0 ? index : list.FindIndex(i => text(i).IndexOf(wanted, StringComparison.OrdinalIgnoreCase) >= 0);
+			return index >= 0 ? list[index] : default;
 		}
 
 		/// <summary>

@@ -4,7 +4,8 @@
 //   GET /XML_STOPFINDER_REQUEST?name_sf=<text>                        stops whose name contains the text
 //   GET /XML_DM_REQUEST?name_dm=<stop id>&itdDate=<yyyyMMdd>&itdTime=<HHmm>
 //                                                                      the next 10 departures of a stop from that time on
-// Answers are JSON: {"stops":[{Id, Name, PlaceName, Latitude, Longitude, Distance}]} and
+// Answers are JSON: {"stops":[{Id, Name, PlaceName, Latitude, Longitude, AdditionalStopInfo:{GlobalId}}]}
+// (the data's stop ids are country-wide ids) and
 // {"departures":[{Line:{Number, Name, EfaLineID}, TowardsText, PlannedDepartureTime,
 // RealtimeDepartureTime, IsRealtimeMonitored, IsCanceled, Notes:[{Header}], Attributes:{name: value},
 // NextStops:[{Id, Name, PlaceName, Latitude, Longitude, PlannedTime, RealTime}]}]}; times are local,
@@ -109,11 +110,11 @@ namespace EfaServer
 					int radius = int.Parse(query["radius"]), max = int.Parse(query["max"]);
 					var near = _timetable.Stops.Select(s => (stop: s, distance: Distance(lat, lon, s.Lat, s.Lon)))
 						.Where(s => s.distance <= radius).OrderBy(s => s.distance).Take(max);
-					return JsonSerializer.Serialize(new { stops = near.Select(s => StopJson(s.stop, (int)Math.Round(s.distance))) });
+					return JsonSerializer.Serialize(new { stops = near.Select(s => StopJson(s.stop)) });
 				case "XML_STOPFINDER_REQUEST":
 					var text = query["name_sf"] ?? "";
 					var found = _timetable.Stops.Where(s => (s.Place + ", " + s.Name).Contains(text, StringComparison.OrdinalIgnoreCase)).OrderBy(s => s.Name);
-					return JsonSerializer.Serialize(new { stops = found.Select(s => StopJson(s, 0)) });
+					return JsonSerializer.Serialize(new { stops = found.Select(s => StopJson(s)) });
 				case "XML_DM_REQUEST":
 					var stopId = query["name_dm"] ?? throw new ArgumentException("name_dm missing");
 					if (_timetable.Stops.All(s => s.Id != stopId))
@@ -158,7 +159,7 @@ namespace EfaServer
 								IsCanceled = false,
 								Notes = (route.Notes ?? new List<string>()).Select(header => new { Header = header }),
 								Attributes = route.Attributes ?? new Dictionary<string, string>(),
-								NextStops = route.Stops.Skip(index + 1).Select(s => StopJson(_timetable.Stops.First(t => t.Id == s.Id), 0,
+								NextStops = route.Stops.Skip(index + 1).Select(s => StopJson(_timetable.Stops.First(t => t.Id == s.Id),
 									Ms(start.AddMinutes(s.Minute)), Ms(start.AddMinutes(s.Minute + route.DelayMinutes)))).ToList()
 							}));
 						}
@@ -168,11 +169,11 @@ namespace EfaServer
 			return departures.OrderBy(d => d.planned).Select(d => d.json);
 		}
 
-		private static object StopJson(TimetableStop stop, int distance, long planned = 0, long realtime = 0)
+		private static object StopJson(TimetableStop stop, long planned = 0, long realtime = 0)
 		{
 			return new
 			{
-				stop.Id, stop.Name, PlaceName = stop.Place, Latitude = stop.Lat, Longitude = stop.Lon, Distance = distance,
+				stop.Id, stop.Name, PlaceName = stop.Place, Latitude = stop.Lat, Longitude = stop.Lon, AdditionalStopInfo = new { GlobalId = stop.Id },
 				PlannedTime = planned, RealTime = realtime
 			};
 		}

@@ -36,29 +36,28 @@ namespace Xamarin.Forms
 
 		private sealed class LooperTicker : Ticker
 		{
-			private bool _enabled;
+			/// <summary>
+			/// Counts enable and disable calls: a tick chain runs only while no later call was made.
+			/// </summary>
+			private int _generation;
 
 			protected override void EnableTimer()
 			{
-				_enabled = true;
-				Tick();
+				int generation = ++_generation;
+				Device.StartTimer(TimeSpan.FromMilliseconds(16), () =>
+				{
+					if (generation != _generation)
+					{
+						return false;
+					}
+					SendSignals();
+					return true;
+				});
 			}
 
 			protected override void DisableTimer()
 			{
-				_enabled = false;
-			}
-
-			private void Tick()
-			{
-				Looper.MainLooper.Post(() =>
-				{
-					if (_enabled)
-					{
-						SendSignals();
-						Tick();
-					}
-				}, 16);
+				_generation++;
 			}
 		}
 

@@ -5,12 +5,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.Json.Nodes;
 using Android.App;
 using Android.Content;
 using Android.OS;
-using Android.Runtime;
 using Java.Interop;
 
 namespace JavaLibs.Shop
@@ -98,8 +96,7 @@ namespace JavaLibs.Shop
 		}
 
 		/// <summary>
-		/// Whether the shop sells the product (full or simple product data): its identifier is in the
-		/// synced catalogue.
+		/// Whether the shop sells the product: its identifier is in the synced catalogue.
 		/// </summary>
 		public static bool PurchaseableProduct(Context context, object productData)
 		{
@@ -109,14 +106,13 @@ namespace JavaLibs.Shop
 		public static int ShowProduct(Activity activity, object productData, bool standaloneScreen)
 		{
 			string id = ProductIdentifier(productData);
-			var lines = new List<string>();
-			if (IsInstance(productData, "de/sollevik/mticket/AlroRelMobileShopProductData"))
+			var zones = Call(productData, "getTMSTariffZoneIdentifiers") as IEnumerable<object>;
+			var lines = new List<string>
 			{
-				var zones = Call(productData, "getTMSTariffZoneIdentifiers") as IEnumerable<object>;
-				lines.Add("Zones: " + (zones == null ? "" : string.Join(", ", zones)));
-				lines.Add("From: " + LocationText(Call(productData, "getTMSStartLocation")));
-				lines.Add("To: " + LocationText(Call(productData, "getTMSDestinationLocation")));
-			}
+				"Zones: " + (zones == null ? "" : string.Join(", ", zones)),
+				"From: " + LocationText(Call(productData, "getTMSStartLocation")),
+				"To: " + LocationText(Call(productData, "getTMSDestinationLocation")),
+			};
 			ProductActivity.Pending = new ShopProduct(id, Price(id), lines);
 			return Show(activity, typeof(ProductActivity));
 		}
@@ -215,12 +211,7 @@ namespace JavaLibs.Shop
 
 		private static string ProductIdentifier(object productData)
 		{
-			if (productData == null)
-			{
-				return null;
-			}
-			bool simple = IsInstance(productData, "de/sollevik/mticket/AlroRelMobileShopSimpleProductData");
-			return (string)Call(productData, simple ? "getTMSIdentifier" : "getTMSProductIdentifier");
+			return productData == null ? null : (string)Call(productData, "getTMSProductIdentifier");
 		}
 
 		private static string LocationText(object location)
@@ -232,12 +223,5 @@ namespace JavaLibs.Shop
 			return Call(location, "getTMSName") + ", " + Call(location, "getTMSRegion") + " (" + Call(location, "getTMSIdentifier") + ")";
 		}
 
-		/// <summary>
-		/// Java instanceof for an object handed over by the app: one of its interfaces is that Java type.
-		/// </summary>
-		private static bool IsInstance(object value, string jniName)
-		{
-			return value.GetType().GetInterfaces().Any(i => i.GetCustomAttribute<RegisterAttribute>(false)?.Name == jniName);
-		}
 	}
 }

@@ -65,7 +65,6 @@ namespace JavaLibs.Net.Evletro.Tracking
 			["events"] = new JsonArray (events.Select (e => JsonNode.Parse (e)).ToArray ()),
 		}.ToJsonString ();
 
-		public override string ToString () => ToJson ();
 
 		/// <summary>The running program's version; DataVersion is the version of this bundle format.</summary>
 		[JavaSide ("net/evletro/tracking/Bundle$AdditionalInfo")]
@@ -89,7 +88,6 @@ namespace JavaLibs.Net.Evletro.Tracking
 				["deviceVersion"] = GetDeviceVersion (),
 			};
 
-			public override string ToString () => ToJson ().ToJsonString ();
 		}
 	}
 }

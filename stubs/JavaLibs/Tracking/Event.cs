@@ -132,7 +132,6 @@ namespace JavaLibs.Net.Evletro.Tracking
 
 			public Connectible GetConnectible () => connectible;
 
-			public override string ToString () => vehicle.ToJsonString ();
 		}
 	}
 }

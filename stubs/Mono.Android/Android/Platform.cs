@@ -21,8 +21,7 @@ namespace Android.App
 	{
 		protected Service (IntPtr javaReference, JniHandleOwnership transfer)
 		{
-			if (javaReference != IntPtr.Zero)
-				SetHandle (javaReference, transfer);
+			SetHandle (javaReference, transfer);
 		}
 	}
 }

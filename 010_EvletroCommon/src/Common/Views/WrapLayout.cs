@@ -4,7 +4,7 @@ using Xamarin.Forms;
 namespace Com.Evletro.Common.Views
 {
 	/// <summary>
-	/// Lays its children out in a row (or column) and wraps to the next one when space runs out.
+	/// Lays its children out in a row and wraps to the next one when space runs out.
 	/// </summary>
 	public partial class WrapLayout : Layout<View>
 	{
@@ -35,7 +35,7 @@ namespace Com.Evletro.Common.Views
 					continue;
 				}
 				var request = child.Measure(width, double.PositiveInfinity).Request;
-				if (Orientation == StackOrientation.Vertical || (left > 0 && left + request.Width > width))
+				if (left > 0 && left + request.Width > width)
 				{
 					top += lineHeight + VerticalSpacing;
 					left = 0;

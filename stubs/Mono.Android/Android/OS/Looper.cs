@@ -10,9 +10,8 @@ namespace Android.OS
 	public sealed partial class Looper : Java.Lang.Object
 	{
 		private readonly Thread _thread;
-		private readonly List<(long due, long seq, Action action)> _queue = new List<(long, long, Action)>();
+		private readonly List<(long due, Action action)> _queue = new List<(long, Action)>();
 		private readonly Stopwatch _clock = Stopwatch.StartNew();
-		private long _seq;
 
 		private Looper(Thread thread)
 		{
@@ -39,7 +38,7 @@ namespace Android.OS
 		{
 			lock (_queue)
 			{
-				_queue.Add((_clock.ElapsedMilliseconds + delayMillis, _seq++, action));
+				_queue.Add((_clock.ElapsedMilliseconds + delayMillis, action));
 				Monitor.PulseAll(_queue);
 			}
 		}
@@ -60,7 +59,8 @@ namespace Android.OS
 					int index = -1;
 					for (int i = 0; i < _queue.Count; i++)
 					{
-						if (index < 0 || _queue[i].due < _queue[index].due || (_queue[i].due == _queue[index].due && _queue[i].seq < _queue[index].seq))
+						// The earliest due; among equal ones the first posted.
+						if (index < 0 || _queue[i].due < _queue[index].due)
 						{
 							index = i;
 						}

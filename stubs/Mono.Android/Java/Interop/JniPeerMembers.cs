@@ -147,14 +147,7 @@ namespace Java.Interop
 		{
 		}
 
-		public static string LookupTypeMapping (string[] mappings, string javaType)
-		{
-			foreach (var m in mappings) {
-				if (m.StartsWith (javaType + ":", StringComparison.Ordinal))
-					return m.Substring (javaType.Length + 1);
-			}
-			return null;
-		}
+		public static string LookupTypeMapping (string[] mappings, string javaType) => null;
 	}
 
 	public static partial class JavaObjectExtensions

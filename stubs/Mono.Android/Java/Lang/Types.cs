@@ -1,7 +1,8 @@
 // Stand-in for Xamarin.Android's java.lang, java.lang.annotation, java.lang.reflect, java.math, java.util,
 // java.io, kotlin and org.json bindings (Mono.Android, Xamarin.Kotlin.StdLib): the types the bindings
 // name. Boxed Java values (Boolean, Double, Integer) read the Java-side value through the runtime; Date
-// and BigDecimal made in C# are peers whose [Register]ed getters the Java side reads.
+// and BigDecimal made in C# are plain peers: nothing reads their value (the shop stand-in takes prices
+// from its catalogue).
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -93,20 +94,11 @@ namespace Java.Math
 	[Register ("java/math/BigDecimal", DoNotGenerateAcw = true)]
 	public partial class BigDecimal : Java.Lang.Number
 	{
-		readonly double value;
-
 		protected BigDecimal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public BigDecimal (double val)
 		{
-			value = val;
 		}
-
-		[Register ("doubleValue", "()D", "")]
-		public override double DoubleValue () => ReferenceEquals (JavaRuntime.Lookup (Handle), this) ? value : base.DoubleValue ();
-
-		[Register ("toString", "()Ljava/lang/String;", "")]
-		public override string ToString () => ReferenceEquals (JavaRuntime.Lookup (Handle), this) ? value.ToString (System.Globalization.CultureInfo.InvariantCulture) : base.ToString ();
 	}
 
 	[Register ("java/math/BigInteger", DoNotGenerateAcw = true)]
@@ -121,19 +113,10 @@ namespace Java.Util
 	[Register ("java/util/Date", DoNotGenerateAcw = true)]
 	public partial class Date : Java.Lang.Object
 	{
-		readonly long time;
-
 		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Date (long date)
 		{
-			time = date;
-		}
-
-		/// <summary>Milliseconds since 1970-01-01 UTC.</summary>
-		public virtual long Time {
-			[Register ("getTime", "()J", "")]
-			get => ReferenceEquals (JavaRuntime.Lookup (Handle), this) ? time : JavaRuntime.As<long> (JavaRuntime.Call (Handle, "getTime"));
 		}
 	}
 

@@ -54,14 +54,9 @@ namespace Com.Evletro.Common.Efa.Content
 			Request(query, json => json["departures"].ToObject<List<Departure>>(), departures => _listener.OnDepartureRequestFinished(odv, departures));
 		}
 
-		/// <summary>
-		/// The stops of an answer; the timetable server's stop ids are country-wide stop ids.
-		/// </summary>
 		private static List<Odv> ParseStops(JObject json)
 		{
-			var stops = json["stops"].ToObject<List<Odv>>();
-			stops.ForEach(stop => stop.AdditionalStopInfo = new AdditionalStopInfo { GlobalId = stop.Id });
-			return stops;
+			return json["stops"].ToObject<List<Odv>>();
 		}
 
 		private void Request<T>(string query, Func<JObject, T> parse, Action<T> onResult)

@@ -85,10 +85,6 @@ namespace Com.Evletro.Common.Util.Location
 		/// </summary>
 		public void ResolvePositionToAddress(EvletroPosition position)
 		{
-			if (position == null)
-			{
-				return;
-			}
 			var odv = new Odv
 			{
 				Name = string.Format(CultureInfo.InvariantCulture, "{0:0.00000}, {1:0.00000}", position.Latitude, position.Longitude),

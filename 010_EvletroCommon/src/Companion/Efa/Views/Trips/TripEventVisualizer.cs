@@ -26,15 +26,11 @@ namespace Com.Evletro.Companion.Efa.Views.Trips
 	}
 
 	/// <summary>
-	/// How a trip step is shown: as which type, its highlighting and booking buttons.
+	/// How a trip step is shown; no caller sets anything, so a step is shown as a regular one,
+	/// not highlighted and without booking buttons.
 	/// </summary>
 	public partial class TripEventVisualizerParameters
 	{
-		public TripEventVisualizer.TripEventType TripEventType { get; set; }
-
-		public HighlightParameters HighlightParameters { get; set; }
-
-		public bool ShowBookingOnDemandButton { get; set; }
 	}
 
 	/// <summary>
@@ -71,9 +67,6 @@ namespace Com.Evletro.Companion.Efa.Views.Trips
 		{
 			_tripEvent = tripEvent;
 			_tripEventListener = tripEventListener;
-			_tripEventType = parameters?.TripEventType ?? TripEventType.REGULAR;
-			_highlightParameters = parameters?.HighlightParameters;
-			_showBookingOnDemandButton = parameters?.ShowBookingOnDemandButton ?? false;
 			Content = GetInstructionView();
 		}
 
