@@ -49,7 +49,7 @@ namespace BRIRARIA
         {
             // The finalizer runs at an unpredictable time after the manager becomes unreachable,
             // so listener removal is not immediate.
-            _managerHelper.RemoveAlrorelLibraryListener();
+            _managerHelper?.RemoveAlrorelLibraryListener();
         }
 
         /// <summary>
