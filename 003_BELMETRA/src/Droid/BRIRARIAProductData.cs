@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using DE.Sollevik.Mticket;
 using Java.Math;
 using Java.Util;
@@ -30,7 +31,7 @@ namespace BELMETRA.Droid
 		{
 			get
 			{
-				return new BigDecimal((double)SolleVikProductData.Price);
+				return new BigDecimal(Convert.ToString(SolleVikProductData.Price, CultureInfo.InvariantCulture));
 			}
 		}
 

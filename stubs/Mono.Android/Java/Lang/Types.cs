@@ -99,6 +99,10 @@ namespace Java.Math
 		public BigDecimal (double val)
 		{
 		}
+
+		public BigDecimal (string val)
+		{
+		}
 	}
 
 	[Register ("java/math/BigInteger", DoNotGenerateAcw = true)]
