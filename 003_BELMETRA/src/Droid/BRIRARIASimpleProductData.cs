@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using DE.Sollevik.Mticket;
 using Java.Math;
 using Java.Util;
@@ -37,8 +38,8 @@ namespace BELMETRA.Droid
 		{
 			get
 			{
-				// The price goes through double, so the decimal value may pick up binary rounding.
-				return new BigDecimal((double)SolleVikProductData.Price);
+				// The price goes by its shortest decimal text, not the float's binary value.
+				return new BigDecimal(Convert.ToString(SolleVikProductData.Price, CultureInfo.InvariantCulture));
 			}
 		}
 

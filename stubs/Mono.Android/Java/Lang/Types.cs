@@ -96,10 +96,6 @@ namespace Java.Math
 	{
 		protected BigDecimal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public BigDecimal (double val)
-		{
-		}
-
 		public BigDecimal (string val)
 		{
 		}
