@@ -13,7 +13,7 @@ namespace BELMETRA
 		internal void TransformServerTicketToExtension(Ticket ticket, Trip trip)
 		{
 			// An empty string, not null, is stored when the trip has no tariff zones.
-			ticket.TouchedZones = (trip.TariffZones != null) ? String.Join(",", trip.TariffZones) : "";
+			ticket.TouchedZones = (trip != null && trip.TariffZones != null) ? String.Join(",", trip.TariffZones) : "";
 
 			BRIRARIA.SolleVikTicketExtension ext = new BRIRARIA.SolleVikTicketExtension();
 			BRIRARIA.SolleVikProductData productData = new BRIRARIA.SolleVikProductData();
@@ -48,7 +48,7 @@ namespace BELMETRA
 				// PlannedDepartureStamp is in milliseconds; multiplying by TicksPerMillisecond
 				// (10,000) turns it into DateTime ticks, e.g. 1 ms becomes 10,000 ticks.
 				productData.ValidityBegin = new DateTime(trip.PlannedDepartureStamp * TimeSpan.TicksPerMillisecond).GetUnixTimeStamp();
-				if (trip.TariffZones.Count > 0)
+				if (trip.TariffZones != null && trip.TariffZones.Count > 0)
 				{
 					productData.TMSTariffZoneIdentifiers = trip.TariffZones;
 				}
