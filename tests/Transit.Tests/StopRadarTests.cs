@@ -114,6 +114,14 @@ namespace Transit.Tests
 
 			FakeTrackingFactory.Scanner.Delegate.OnVehicleUpdate(new ITrackingEventVehicleInfo[0]);
 			Assert.Equal(StopRadarStatus.NotSelected, line1[0].Status);
+
+			// A marked departure whose vehicle is gone stays marked.
+			FakeTrackingFactory.Scanner.Delegate.OnVehicleUpdate(new[] { FakeVehicle.Line1 });
+			line1[0].StatusClickCommand.Execute(null);
+			ProfileManager.Instance.RemoveAppSetting(MarkedDepartureSetting); // the saved mark would come back in later tests
+			Assert.Equal(StopRadarStatus.MarkedAndConnected, line1[0].Status);
+			FakeTrackingFactory.Scanner.Delegate.OnVehicleUpdate(new ITrackingEventVehicleInfo[0]);
+			Assert.Equal(StopRadarStatus.Marked, line1[0].Status);
 		}
 
 		[Fact]
@@ -122,15 +130,23 @@ namespace Transit.Tests
 			Host host = OpenStopRadar();
 			List<DepartureVehicleModel> rows = Rows(host);
 
+			// Without real-time data the planned time counts, so the mark has not passed.
+			rows[0].Departure.RealtimeDepartureTime = 0;
 			rows[0].StatusClickCommand.Execute(null);
 			Assert.Equal(StopRadarStatus.Marked, rows[0].Status);
 			Assert.Equal(rows[0].Departure, JsonConvert.DeserializeObject<Departure>(ProfileManager.Instance.GetAppSetting(MarkedDepartureSetting)));
+			Assert.DoesNotContain("Your marked departure has left.", host.Screen());
 
 			rows[1].StatusClickCommand.Execute(null);
 			Assert.Contains("Another departure is marked", host.Screen());
 			Assert.True(host.Tap("Confirm"));
 			Assert.Equal(StopRadarStatus.NotSelected, rows[0].Status);
 			Assert.Equal(StopRadarStatus.Marked, rows[1].Status);
+
+			// Tapping the marked departure again unmarks it for good.
+			rows[1].StatusClickCommand.Execute(null);
+			Assert.Equal(StopRadarStatus.NotSelected, rows[1].Status);
+			Assert.False(ProfileManager.Instance.HasAppSetting(MarkedDepartureSetting));
 
 			// A mark saved an hour ago comes back, as passed, when the departures are reloaded.
 			Departure old = rows[1].Departure;

@@ -288,7 +288,15 @@ namespace Evletro.StopRadar.Controller
                     {
                         //mark and demark same vehicle -> just change the status
                         vehicle.ChangeStatus();
-                        SetMarkedDeparture(vehicle);
+                        if (vehicle.Status == StopRadarStatus.Marked || vehicle.Status == StopRadarStatus.MarkedAndConnected)
+                        {
+                            SetMarkedDeparture(vehicle);
+                        }
+                        else
+                        {
+                            Reset();
+                            ProfileManager.Instance.RemoveAppSetting("StopRadar_MarkedDeparture");
+                        }
                     } 
                     else
                     {
@@ -436,11 +444,11 @@ namespace Evletro.StopRadar.Controller
             Reset();
 
             //start timer so that users gets notified when marked departure has passed
-            long markedDepartureTime = departureVM.Departure.RealtimeDepartureTime;
+            long markedDepartureTime = departureVM.Departure.RealtimeDepartureTime > 0 ? departureVM.Departure.RealtimeDepartureTime : departureVM.Departure.PlannedDepartureTime;
             long timeDifference = markedDepartureTime - DateTimeHelper.Now();
             
             // Keeps the "passed" alert back until 240000 ms (four minutes) after the realtime
-            // departure time. Example: a departure due 60000 ms from now gives an interval of
+            // (or else planned) departure time. Example: a departure due 60000 ms from now gives an interval of
             // 300000 ms; one that left 300000 ms ago gives -60000, which counts as already passed.
             timeDifference += 240000;
 
@@ -607,7 +615,7 @@ namespace Evletro.StopRadar.Controller
                 bool connected = false;
 
                 // A departure counts as disconnected when no scanned vehicle matches it any more.
-                // It is then set to NotSelected, even if it was marked.
+                // It then falls back to Marked if it was marked, otherwise to NotSelected.
                 foreach (var vehicle in _vehicles)
                 {
                     if (MatchDepatureWithVehicle(departureVM.Departure, vehicle))
@@ -620,7 +628,7 @@ namespace Evletro.StopRadar.Controller
                 if (!connected)
                 {
                     EvletroLogger.d("StopRadarPage: Vehicle connection lost");
-                    departureVM.Status = StopRadarStatus.NotSelected;
+                    departureVM.Status = departureVM.Status == StopRadarStatus.MarkedAndConnected ? StopRadarStatus.Marked : StopRadarStatus.NotSelected;
                 } 
 
             }
