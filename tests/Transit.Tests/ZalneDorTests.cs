@@ -179,11 +179,17 @@ namespace Transit.Tests
 			var expected = new[] { "ReserveByPhone", "CreateReport", "ShowTickets", "ShowHints", "ShowOnMap", "TripWithoutLine", "ShowLineStopSequence", "ShiftTripEarlier", "ShiftTripLater", "SurroundingMap", "TimeTableDownload" };
 			Assert.Equal(expected.Select(k => I18n.Get("TripDetail_ActionSheetEntry_" + k)), offered);
 			Assert.Equal("https://x/maps/abc.pdf", raised.GetParameter(EvletroEventArgsAction.SURROUNDINGMAP));
+
+			// A step without a location offers no map.
+			TripEvent noLocation = RideWithNote("Rufbus");
+			noLocation.Location = null;
+			Assert.DoesNotContain(I18n.Get("TripDetail_ActionSheetEntry_ShowOnMap"), ShowContextMenu(noLocation, "Cancel").offered);
 		}
 
 		[Theory]
 		[InlineData("Rufbus: Bestellung unter 0761 / 45 11-0", "[open tel:076145110]")]
 		[InlineData("Bestellung unter Tel. 0800 123", "[open tel:0800123]")]
+		[InlineData("Bestellung unter\n0761 123", "[open tel:0761123]")]
 		public void Z4_ReserveByPhoneDialsTheNumberOfTheNote(string header, string opened)
 		{
 			var output = new StringWriter();

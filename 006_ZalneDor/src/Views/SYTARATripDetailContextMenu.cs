@@ -32,7 +32,7 @@ namespace ZalneDor.Views
         /// </summary>
         public override void AddAvailableActions()
         {
-            foreach(Com.Evletro.Common.Efa.Basic.Note note in _tripEvent.Notes)
+            foreach(Com.Evletro.Common.Efa.Basic.Note note in _tripEvent.Notes ?? Enumerable.Empty<Com.Evletro.Common.Efa.Basic.Note>())
             {
                 if(note.Header.Contains("Bestellung") && note.Header.Contains("unter"))
                 {
@@ -135,9 +135,8 @@ namespace ZalneDor.Views
                 }
             }
 
-            // Location is dereferenced here without a null check, so this point needs a Location
-            // even when the map entry was skipped.
-            if (_tripEvent.Location.Links != null && _tripEvent.Location.Links.Count > 0)
+            // Without a Location, no surrounding map is offered.
+            if (_tripEvent.Location != null && _tripEvent.Location.Links != null && _tripEvent.Location.Links.Count > 0)
             {
                 string activeEfaKey = Com.Evletro.Common.Profile.ProfileManager.Instance.GetActiveEfaKey();
                 string baseSurroundingMapUrl = AppConfig.Instance.EfaConfigs[activeEfaKey].SurroundingMaps_BaseUrl;
@@ -296,10 +295,10 @@ namespace ZalneDor.Views
                 {
                     if (note.Header.Contains("Bestellung") && note.Header.Contains("unter"))
                     {
-                        // The number is whatever follows the first "unter " in the header; the
+                        // The number is whatever follows the first "unter" in the header; the
                         // next line keeps only digits, so "Bestellung unter 0123 / 456-78" dials
                         // "tel:012345678".
-                        string phoneNumber = note.Header.Split(new string[] {"unter "}, StringSplitOptions.None)[1];
+                        string phoneNumber = note.Header.Split(new string[] {"unter"}, StringSplitOptions.None)[1];
                         Device.OpenUri(new Uri("tel:" + Regex.Replace(phoneNumber, "[^\\d]", "")));
                         break;
                     }
