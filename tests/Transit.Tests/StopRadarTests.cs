@@ -203,7 +203,15 @@ namespace Transit.Tests
 		public void NextStopAdvancesWithThePosition()
 		{
 			Host host = OpenStopRadar();
-			FakeTrackingFactory.Scanner.Delegate.OnVehicleUpdate(new[] { FakeVehicle.Line1 });
+			FakeTrackingFactory.Scanner.Delegate.OnVehicleUpdate(new[] { FakeVehicle.Line1, FakeVehicle.Line5 });
+
+			// A departure with no next stops opens its page too.
+			Row(host, "5", "Rieselfeld").Departure.NextStops.Clear();
+			Row(host, "5", "Rieselfeld").ViewClickCommand.Execute(null);
+			host.Pump(0);
+			Assert.IsType<ScannedVehicleDetailPage>(host.TopPage);
+			LeaveDetailPage(host);
+
 			Row(host, "1", "Littenweiler").ViewClickCommand.Execute(null);
 			host.Pump(0);
 			Assert.IsType<ScannedVehicleDetailPage>(host.TopPage);

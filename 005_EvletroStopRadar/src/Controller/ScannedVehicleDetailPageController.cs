@@ -46,9 +46,9 @@ namespace Evletro.StopRadar.Controller
             _locationManager.OnPositionAquired += LocationManager_OnPositionAquired;
             _locationManager.OnPositionResolved += ResolveCurrentPostion_OnPositionResolved;
             _departureHelper = new DepartureHelper(this);
-            // Throws if the departure has no next stops. The first next stop is shown until
+            // Null if the departure has no next stops. The first next stop is shown until
             // position tracking advances it.
-            _nextStop = departure.Departure.NextStops.First();
+            _nextStop = departure.Departure.NextStops.FirstOrDefault();
         }
 
         public void OnCommandTriggered(ViewModel source, EvletroCommand cmd)
