@@ -232,9 +232,9 @@ namespace Evletro.StopRadar.Controller
             if (action.Equals(I18n.Get("StopRadar_TryAgain")))
             {
                 _errorShown = false;
-                EvletroCommand updateView = new EvletroCommand(_lastAction);
-                updateView.SetParameter(Parameters.ScannedVehicle, Departure.ScannedVehicleViewModel);
-                OnCommandTriggered(Departure.ScannedVehicleViewModel, updateView);
+                EvletroCommand retryCommand = new EvletroCommand(_lastAction);
+                retryCommand.SetParameter(Parameters.ScannedVehicle, Departure.ScannedVehicleViewModel);
+                OnCommandTriggered(Departure.ScannedVehicleViewModel, retryCommand);
 
             }
             else if (action.Equals(I18n.Get("Cancel")))

@@ -119,8 +119,7 @@ namespace Evletro.StopRadar.Controller
 
                 foreach (Departure dep in departures)
                 {
-                    DepartureVehicleModel deprtVM = new DepartureVehicleModel(dep, null, this);
-                    Departures.Add(deprtVM);
+                    Departures.Add(new DepartureVehicleModel(dep, null, this));
                 }
 
                 //reserve marked departure
@@ -347,9 +346,9 @@ namespace Evletro.StopRadar.Controller
                     }
 
                     EvletroLogger.d("Service/ExitAid sent");
-                    vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.ServiceRequestCode, result2 =>
+                    vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.ServiceRequestCode, exitAidResult =>
                     {
-                        if (result2)
+                        if (exitAidResult)
                         {
                             EvletroLogger.d("Service/ExitAid success");
                             // The original door-finder command is forwarded only when exit aid
@@ -362,9 +361,9 @@ namespace Evletro.StopRadar.Controller
                         }
 
                         EvletroLogger.d("Door finder sent");
-                        vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.DoorSignalRequest, result3 =>
+                        vehicle?.Connectible?.RequestService((int)TrackingConnectibleServiceCode.DoorSignalRequest, doorFinderResult =>
                         {
-                            if (result3)
+                            if (doorFinderResult)
                             {
                                 EvletroLogger.d("Door finder success");
                                 // The details page opens only on a user click. The automatic
@@ -460,9 +459,9 @@ namespace Evletro.StopRadar.Controller
                 //marked departure has already passed -> notify user immediately
                 if (ControllerListener != null)
                 {
-                    EvletroCommand passedParams = new EvletroCommand(EvletroCommandAction.SHOW_ALERTDIALOG);
-                    passedParams.SetParameter(EvletroCommandParameter.TITLE, I18n.Get("StopRadar_MarkedDeparturePassed"));
-                    ControllerListener.OnCommandTriggered(this, passedParams);
+                    EvletroCommand passedAlert = new EvletroCommand(EvletroCommandAction.SHOW_ALERTDIALOG);
+                    passedAlert.SetParameter(EvletroCommandParameter.TITLE, I18n.Get("StopRadar_MarkedDeparturePassed"));
+                    ControllerListener.OnCommandTriggered(this, passedAlert);
                 }
             }
             else
@@ -485,9 +484,9 @@ namespace Evletro.StopRadar.Controller
                     {
                         if (!departureVM.Status.Equals(StopRadarStatus.MarkedAndConnected))
                         {
-                            EvletroCommand helpViewParams = new EvletroCommand(EvletroCommandAction.SHOW_ALERTDIALOG);
-                            helpViewParams.SetParameter(EvletroCommandParameter.TITLE, I18n.Get("StopRadar_MarkedDeparturePassed"));
-                            ControllerListener.OnCommandTriggered(this, helpViewParams);
+                            EvletroCommand passedAlert = new EvletroCommand(EvletroCommandAction.SHOW_ALERTDIALOG);
+                            passedAlert.SetParameter(EvletroCommandParameter.TITLE, I18n.Get("StopRadar_MarkedDeparturePassed"));
+                            ControllerListener.OnCommandTriggered(this, passedAlert);
                         } 
                     }
                 };
@@ -679,8 +678,7 @@ namespace Evletro.StopRadar.Controller
 
         private void SaveMarkedDeparture(DepartureVehicleModel vm)
         {
-            string departure = JsonConvert.SerializeObject(vm.Departure);
-            ProfileManager.Instance.AddAppSetting("StopRadar_MarkedDeparture", departure);
+            ProfileManager.Instance.AddAppSetting("StopRadar_MarkedDeparture", JsonConvert.SerializeObject(vm.Departure));
         }
 
         private Departure LoadMarkedDeparture()

@@ -249,7 +249,7 @@ namespace Evletro.StopRadar.Pages
             doorFinderLayout.SetValue(AutomationProperties.IsInAccessibleTreeProperty, true);
             doorFinderLayout.SetAccessibilityNameBinding("AccessibilityNameDoorFinder");
 
-            var exitAidImage = new Image
+            var doorFinderImage = new Image
             {
                 Source = ImageHelper.GetImageSource("stopradar_doorfinder", true),
                 HeightRequest = 30,
@@ -266,7 +266,7 @@ namespace Evletro.StopRadar.Pages
                 Text = I18n.Get("StopRadar_DoorFinder")
             };
 
-            doorFinderLayout.Children.Add(exitAidImage);
+            doorFinderLayout.Children.Add(doorFinderImage);
             doorFinderLayout.Children.Add(doorFinderLabel);
             return doorFinderLayout;
         }

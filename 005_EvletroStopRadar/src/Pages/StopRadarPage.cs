@@ -212,10 +212,10 @@ namespace Evletro.StopRadar.Pages
                 {
                     MainThreadHelper.InvokeOnMainThread(async () =>
                     {
-                        var headerStopIsUnknow = (string)cmd.GetParameter(EvletroCommandParameter.TITLE);
-                        var messageStopIsUnknow = (string)cmd.GetParameter(EvletroCommandParameter.MESSAGE);
+                        var title = (string)cmd.GetParameter(EvletroCommandParameter.TITLE);
+                        var message = (string)cmd.GetParameter(EvletroCommandParameter.MESSAGE);
 
-                        await DisplayAlert(headerStopIsUnknow, messageStopIsUnknow, I18n.Get("Ok"));
+                        await DisplayAlert(title, message, I18n.Get("Ok"));
                     });
                 }
                 else if (cmd.CommandAction.Equals(Actions.ShowConfirmNewMarkDialog))

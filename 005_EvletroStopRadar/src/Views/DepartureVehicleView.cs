@@ -92,21 +92,21 @@ namespace Evletro.StopRadar.Views
         /// </summary>
         private StackLayout GetStatusView()
         {
-            var bindingLayout = new StackLayout
+            var statusIconLayout = new StackLayout
             {
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 VerticalOptions = LayoutOptions.CenterAndExpand,
                 Spacing = 8,
             };
-            var bindingItem = new Image
+            var statusIcon = new Image
             {
                 HeightRequest = 30,
                 WidthRequest = 30,
                 HorizontalOptions = LayoutOptions.Center,
                 VerticalOptions = LayoutOptions.Center
             };
-            bindingItem.SetBinding(Image.SourceProperty, nameof(DepartureVehicleModel.StatusImageSource));
-            bindingLayout.Children.Add(bindingItem);
+            statusIcon.SetBinding(Image.SourceProperty, nameof(DepartureVehicleModel.StatusImageSource));
+            statusIconLayout.Children.Add(statusIcon);
 
             var stackLayout = new StackLayout
             {
@@ -125,7 +125,7 @@ namespace Evletro.StopRadar.Views
                     }
                 }
             };
-            stackLayout.Children.Add(bindingLayout);
+            stackLayout.Children.Add(statusIconLayout);
             var tapGestureRecognizer = new TapGestureRecognizer();
             tapGestureRecognizer.SetBinding(TapGestureRecognizer.CommandProperty, nameof(DepartureVehicleModel.StatusClickCommand));
             stackLayout.GestureRecognizers.Add(tapGestureRecognizer);
