@@ -106,8 +106,7 @@ namespace BELMETRA.Droid
 					_productsSyncEventListener.ProductSyncFinished -= syncFinished;
 					_productsSyncEventListener.ProductSyncFailed -= syncFailed;
 
-					var tickets = trip.Tickets;
-					foreach (var ticket in tickets)
+					foreach (var ticket in trip.Tickets)
 					{
 						_utils.TransformServerTicketToExtension(ticket, trip);
 
@@ -150,11 +149,11 @@ namespace BELMETRA.Droid
 			if (!AlrorelLibrary.HasSyncedProducts)
 			{
 				EvletroLogger.d("Normal Product syncing");
-				bool _syncStarted = AlrorelLibrary.SyncProducts(Activity, true);
-				EvletroLogger.d(_syncStarted ? "syncing has been started" : "syncing not started. products used from cache?");
+				bool syncStarted = AlrorelLibrary.SyncProducts(Activity, true);
+				EvletroLogger.d(syncStarted ? "syncing has been started" : "syncing not started. products used from cache?");
 
 				// A sync that did not start is taken to mean cached products are in use.
-				return !_syncStarted;
+				return !syncStarted;
 			}
 			else
 			{

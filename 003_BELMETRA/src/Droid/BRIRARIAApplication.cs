@@ -28,9 +28,9 @@ namespace BELMETRA.Droid
 				Resources = new ResourceDictionary();
 			}
 			// Copies the planner's shared resources so its pages render with the same styles here.
-			foreach (KeyValuePair<string, object> app in GlobalDataManager.Instance.ApplicationResources)
+			foreach (KeyValuePair<string, object> resource in GlobalDataManager.Instance.ApplicationResources)
 			{
-				Resources.Add(app.Key, app.Value);
+				Resources.Add(resource.Key, resource.Value);
 			}
 
 			MainPage = new EvletroNavigationPage(new BRIRARIALocationStartPage());

@@ -76,14 +76,14 @@ namespace BELMETRA.Droid
 				// The list always has one entry here; an empty location stands for no via stop.
 				if (SolleVikProductData.Via == null)
 				{
-					List<IAlroRelMobileShopLocation> listLocations = new List<IAlroRelMobileShopLocation>();
-					listLocations.Add(new BRIRARIALocation());
-					return listLocations;
+					List<IAlroRelMobileShopLocation> noViaLocations = new List<IAlroRelMobileShopLocation>();
+					noViaLocations.Add(new BRIRARIALocation());
+					return noViaLocations;
 				}
-				List<IAlroRelMobileShopLocation> listLocations2 = new List<IAlroRelMobileShopLocation>();
-				listLocations2.Add(new BRIRARIALocation(SolleVikProductData.Via));
+				List<IAlroRelMobileShopLocation> viaLocations = new List<IAlroRelMobileShopLocation>();
+				viaLocations.Add(new BRIRARIALocation(SolleVikProductData.Via));
 
-				return listLocations2;
+				return viaLocations;
 			}
 		}
 
