@@ -3,6 +3,7 @@ using Com.Evletro.Common.Page;
 using System;
 using Xamarin.Forms;
 using Com.Evletro.Common.Profile;
+using ZalneDor.Util;
 
 namespace ZalneDor.Pages
 {
@@ -58,7 +59,7 @@ namespace ZalneDor.Pages
         {
             // With the setting present the web view is never built, so the landing page is skipped
             // entirely.
-            if (Com.Evletro.Common.Profile.ProfileManager.Instance.HasAppSetting("FairTiq_DontShowLandingPage"))
+            if (Com.Evletro.Common.Profile.ProfileManager.Instance.HasAppSetting(SYTARAKeys.FairTiq_DontShowLandingPage))
             {
                 SYTARAFairtiqPageController.LaunchFairTiqApp();
             }
@@ -152,7 +153,7 @@ namespace ZalneDor.Pages
         {
             // _webView is only created by InitContent, so reloading is limited to the case where
             // the landing page was built.
-            if (!Com.Evletro.Common.Profile.ProfileManager.Instance.HasAppSetting("FairTiq_DontShowLandingPage"))
+            if (!Com.Evletro.Common.Profile.ProfileManager.Instance.HasAppSetting(SYTARAKeys.FairTiq_DontShowLandingPage))
             {
                 _webView.Reload(); 
             }

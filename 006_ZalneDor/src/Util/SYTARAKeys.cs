@@ -14,8 +14,7 @@ namespace ZalneDor.Util
         }
 
         /// <summary>
-        /// The map filter setting keys; SYTARAModeSharingManager reads the same strings as
-        /// literals, so both places must change together.
+        /// The map filter setting keys, read by SYTARAModeSharingManager.
         /// </summary>
         public const string MapOptions_ShowFrelo = "ShowFrelo";
         public const string MapOptions_ShowFreloPlus = "ShowFreloPlus";

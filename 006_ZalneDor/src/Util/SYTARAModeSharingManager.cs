@@ -21,10 +21,10 @@ namespace ZalneDor.Util
         {
             try
             {
-                _loadGrueneFlotte = ProfileManager.Instance.HasAppSetting("ShowGrueneFlotte") && ProfileManager.Instance.GetAppSetting("ShowGrueneFlotte").Equals(Keys.MapFilter_CheckedValue);
-                _loadStadtmobil = ProfileManager.Instance.HasAppSetting("ShowStadtmobil") && ProfileManager.Instance.GetAppSetting("ShowStadtmobil").Equals(Keys.MapFilter_CheckedValue);
-                _loadFrelo = ProfileManager.Instance.HasAppSetting("ShowFrelo") && ProfileManager.Instance.GetAppSetting("ShowFrelo").Equals(Keys.MapFilter_CheckedValue);
-                _loadFreloPlus = ProfileManager.Instance.HasAppSetting("ShowFreloPlus") && ProfileManager.Instance.GetAppSetting("ShowFreloPlus").Equals(Keys.MapFilter_CheckedValue);
+                _loadGrueneFlotte = ProfileManager.Instance.HasAppSetting(SYTARAKeys.MapOptions_ShowGrueneFlotte) && ProfileManager.Instance.GetAppSetting(SYTARAKeys.MapOptions_ShowGrueneFlotte).Equals(Keys.MapFilter_CheckedValue);
+                _loadStadtmobil = ProfileManager.Instance.HasAppSetting(SYTARAKeys.MapOptions_ShowStadtmobil) && ProfileManager.Instance.GetAppSetting(SYTARAKeys.MapOptions_ShowStadtmobil).Equals(Keys.MapFilter_CheckedValue);
+                _loadFrelo = ProfileManager.Instance.HasAppSetting(SYTARAKeys.MapOptions_ShowFrelo) && ProfileManager.Instance.GetAppSetting(SYTARAKeys.MapOptions_ShowFrelo).Equals(Keys.MapFilter_CheckedValue);
+                _loadFreloPlus = ProfileManager.Instance.HasAppSetting(SYTARAKeys.MapOptions_ShowFreloPlus) && ProfileManager.Instance.GetAppSetting(SYTARAKeys.MapOptions_ShowFreloPlus).Equals(Keys.MapFilter_CheckedValue);
             }
             catch
             {

@@ -164,20 +164,20 @@ namespace ZalneDor.Views
                 }
             }
 
-            string noBikeText = I18n.Get("ModeSharing_AvailableVehicleCount");
+            string freeBikesText = I18n.Get("ModeSharing_AvailableVehicleCount");
             // The text replaces "-count-" with the number, e.g. 3 bikes gives the text with "3" in
             // its place.
-            noBikeText = noBikeText.Replace("-count-", freeVehicles.ToString());
+            freeBikesText = freeBikesText.Replace("-count-", freeVehicles.ToString());
 
-            Label noBikeLabel = new Label
+            Label freeBikesLabel = new Label
             {
                 Style = Application.Current.Resources["LabelMediumStyle"] as Style,
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.Start,
                 Margin = EvletroThickness.Thickness(8, 16, 16, 16),
-                Text = noBikeText
+                Text = freeBikesText
             };
-            noBikeLabel.SetAutomationProperties("SharingVehicleStationDetailView.Label.FreeVehicles");
+            freeBikesLabel.SetAutomationProperties("SharingVehicleStationDetailView.Label.FreeVehicles");
 
             Image freightBikeIcon = new Image
             {
@@ -199,25 +199,25 @@ namespace ZalneDor.Views
                 }
             }
 
-            string noFreightBikeText = I18n.Get("ModeSharing_AvailableFreightVehicleCount");
-            noFreightBikeText = noFreightBikeText.Replace("-count-", freeFreightBikes.ToString());
+            string freeFreightBikesText = I18n.Get("ModeSharing_AvailableFreightVehicleCount");
+            freeFreightBikesText = freeFreightBikesText.Replace("-count-", freeFreightBikes.ToString());
 
-            Label noFreightBikeLabel = new Label
+            Label freeFreightBikesLabel = new Label
             {
                 Style = Application.Current.Resources["LabelMediumStyle"] as Style,
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.Start,
                 Margin = EvletroThickness.Thickness(8, 16, 16, 16),
-                Text = noFreightBikeText
+                Text = freeFreightBikesText
             };
-            noFreightBikeLabel.SetAutomationProperties("SharingVehicleStationDetailView.Label.FreeFreightVehicles");
+            freeFreightBikesLabel.SetAutomationProperties("SharingVehicleStationDetailView.Label.FreeFreightVehicles");
 
             // Each row is added only when its count is above zero, so a station with no bikes and
             // no freight bikes yields an empty grid.
             if (freeVehicles > 0)
             {
                 resultView.Children.Add(bikeIcon, 0, 0);
-                resultView.Children.Add(noBikeLabel, 1, 0);
+                resultView.Children.Add(freeBikesLabel, 1, 0);
             }
             if (freeFreightBikes > 0)
             {
@@ -225,7 +225,7 @@ namespace ZalneDor.Views
                 // row, even when the regular bike row is empty.
                 resultView.Children.Add(GetSeperatorView(), 0, 2, 1, 2);
                 resultView.Children.Add(freightBikeIcon, 0, 2);
-                resultView.Children.Add(noFreightBikeLabel, 1, 2);
+                resultView.Children.Add(freeFreightBikesLabel, 1, 2);
             }
 
             return resultView;

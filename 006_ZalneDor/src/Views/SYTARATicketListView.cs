@@ -66,11 +66,11 @@ namespace ZalneDor.Views
                 ColumnDefinitions.Add(new ColumnDefinition() { Width = GridLength.Auto });
                 RowDefinitions.Add(new RowDefinition() { Height = GridLength.Auto });
 
-                Children.Add(GetNamePriceView(), 0, 0);
+                Children.Add(GetNameView(), 0, 0);
                 Children.Add(GetPurchaseView(), 1, 0);
             }
 
-            private View GetNamePriceView()
+            private View GetNameView()
             {
                 Label nameLabel = new Label()
                 {
