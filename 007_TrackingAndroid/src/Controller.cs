@@ -316,8 +316,8 @@ namespace Tracking.Android
             // the shared-code callback.
             _connectible.RequestService(code, new Function1Handler(v =>
             {
-                var i = (Boolean) v;
-                callback?.Invoke(i.BooleanValue());
+                var isOk = (Boolean) v;
+                callback?.Invoke(isOk.BooleanValue());
             }));
         }
 
