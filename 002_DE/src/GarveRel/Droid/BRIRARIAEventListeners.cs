@@ -32,7 +32,7 @@ namespace GarveRel.Droid
 		/// <summary>
 		/// Both library flags are not passed on. Subscribers only learn that the purchase finished.
 		/// </summary>
-		public void OnPurchaseFinished(bool b1, bool b2)
+		public void OnPurchaseFinished(bool hasTickets, bool hasCredits)
 		{
 			PurchaseFinished?.Invoke(this, new EventArgs());
 		}

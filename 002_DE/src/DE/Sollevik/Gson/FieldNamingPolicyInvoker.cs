@@ -32,12 +32,12 @@ namespace DE.Sollevik.Gson
             if (FieldNamingPolicyInvoker.id_translateName_Ljava_lang_reflect_Field_ == IntPtr.Zero)
                 FieldNamingPolicyInvoker.id_translateName_Ljava_lang_reflect_Field_ = JNIEnv.GetMethodID(FieldNamingPolicy.class_ref, "translateName", "(Ljava/lang/reflect/Field;)Ljava/lang/String;");
             JValue* jvalueArray = stackalloc JValue[1];
-            jvalueArray[0] = new JValue((IJavaObject)p0);
+            jvalueArray[0] = new JValue(p0);
             // TransferLocalRef frees the returned local reference once its contents are copied
             // into a managed string.
-            string @string = JNIEnv.GetString(JNIEnv.CallObjectMethod(this.Handle, FieldNamingPolicyInvoker.id_translateName_Ljava_lang_reflect_Field_, jvalueArray), JniHandleOwnership.TransferLocalRef);
-            GC.KeepAlive((object)p0);
-            return @string;
+            string translatedName = JNIEnv.GetString(JNIEnv.CallObjectMethod(this.Handle, FieldNamingPolicyInvoker.id_translateName_Ljava_lang_reflect_Field_, jvalueArray), JniHandleOwnership.TransferLocalRef);
+            GC.KeepAlive(p0);
+            return translatedName;
         }
     }
 }

@@ -62,7 +62,7 @@ namespace DE.Sollevik.Mticket.Buyticket.Payment
             if (Handle != IntPtr.Zero)
                 return;
             JValue* jvalueArray = stackalloc JValue[1];
-            jvalueArray[0] = new JValue((IJavaObject)context);
+            jvalueArray[0] = new JValue(context);
             // A managed subclass has its own generated Java class, so it is created by type and
             // signature. Only this exact type uses the bound constructor ID.
             if (this.GetType() != typeof(PaymentLogoView))
@@ -81,7 +81,7 @@ namespace DE.Sollevik.Mticket.Buyticket.Payment
                 JNIEnv.FinishCreateInstance(this.Handle, PaymentLogoView.class_ref, PaymentLogoView.id_ctor_Landroid_content_Context_, jvalueArray);
                 // Keeps the managed context alive until the Java constructor returns, so its Java
                 // reference is not released during the call.
-                GC.KeepAlive((object)context);
+                GC.KeepAlive(context);
             }
         }
 
@@ -94,8 +94,8 @@ namespace DE.Sollevik.Mticket.Buyticket.Payment
             if (Handle != IntPtr.Zero)
                 return;
             JValue* jvalueArray = stackalloc JValue[2];
-            jvalueArray[0] = new JValue((IJavaObject)context);
-            jvalueArray[1] = new JValue((IJavaObject)attrs);
+            jvalueArray[0] = new JValue(context);
+            jvalueArray[1] = new JValue(attrs);
             if (this.GetType() != typeof(PaymentLogoView))
             {
                 this.SetHandle(JNIEnv.StartCreateInstance(this.GetType(), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", jvalueArray), JniHandleOwnership.TransferLocalRef);
@@ -107,8 +107,8 @@ namespace DE.Sollevik.Mticket.Buyticket.Payment
                     PaymentLogoView.id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID(PaymentLogoView.class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
                 this.SetHandle(JNIEnv.StartCreateInstance(PaymentLogoView.class_ref, PaymentLogoView.id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, jvalueArray), JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance(this.Handle, PaymentLogoView.class_ref, PaymentLogoView.id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, jvalueArray);
-                GC.KeepAlive((object)context);
-                GC.KeepAlive((object)attrs);
+                GC.KeepAlive(context);
+                GC.KeepAlive(attrs);
             }
         }
 
@@ -135,9 +135,9 @@ namespace DE.Sollevik.Mticket.Buyticket.Payment
             if (PaymentLogoView.id_a_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
                 PaymentLogoView.id_a_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID(PaymentLogoView.class_ref, "a", "(Landroid/graphics/drawable/Drawable;)V");
             JValue* jvalueArray = stackalloc JValue[1];
-            jvalueArray[0] = new JValue((IJavaObject)drawable);
+            jvalueArray[0] = new JValue(drawable);
             JNIEnv.CallVoidMethod(this.Handle, PaymentLogoView.id_a_Landroid_graphics_drawable_Drawable_, jvalueArray);
-            GC.KeepAlive((object)drawable);
+            GC.KeepAlive(drawable);
         }
 
         [Register("a", "(I)V", "")]

@@ -73,9 +73,8 @@ namespace DE.Sollevik.Mticket.Services.Widget
 				// is not cached here.
 				if (spanDescFieldId == IntPtr.Zero)
 					spanDescFieldId = JNIEnv.GetStaticFieldID(class_ref, "SPAN_DESC", "Landroid/text/style/RelativeSizeSpan;");
-				IntPtr value = JNIEnv.GetStaticObjectField(class_ref, spanDescFieldId);
 				// Takes ownership of the local reference so it is released once it is wrapped.
-				return GetObject<RelativeSizeSpan>(value, JniHandleOwnership.TransferLocalRef);
+				return GetObject<RelativeSizeSpan>(JNIEnv.GetStaticObjectField(class_ref, spanDescFieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
