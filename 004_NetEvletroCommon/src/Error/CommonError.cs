@@ -184,8 +184,7 @@ namespace Net.Evletro.Common.Error {
 			
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			string __retval = global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			return __retval;
+			return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 	#pragma warning restore CS0436, CS8528

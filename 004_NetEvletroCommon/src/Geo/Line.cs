@@ -144,8 +144,7 @@ namespace Net.Evletro.Common.Geo {
 			
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			global::System.Collections.Generic.IList<global::Net.Evletro.Common.Geo.Coordinate2d> __retval = global::Android.Runtime.JavaList<global::Net.Evletro.Common.Geo.Coordinate2d>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			return __retval;
+			return global::Android.Runtime.JavaList<global::Net.Evletro.Common.Geo.Coordinate2d>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 	#pragma warning restore CS0436, CS8528

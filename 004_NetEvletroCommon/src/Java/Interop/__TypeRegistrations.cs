@@ -19,9 +19,9 @@ namespace Java.Interop {
 
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			var n = TypeManager.LookupTypeMapping (mappings, javaType);
+			var managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			// Returns null when a Java class has no managed mapping.
-			return n == null ? null : Type.GetType (n);
+			return managedType == null ? null : Type.GetType (managedType);
 		}
 
 		static string[] package_net_evletro_common_util_mappings;
