@@ -16,8 +16,7 @@ namespace Com.Evletro.Common.Views
 
 		protected override SizeRequest OnMeasure(double widthConstraint, double heightConstraint)
 		{
-			var size = Arrange(0, 0, widthConstraint, false);
-			return new SizeRequest(size);
+			return new SizeRequest(Arrange(0, 0, widthConstraint, false));
 		}
 
 		protected override void LayoutChildren(double x, double y, double width, double height)

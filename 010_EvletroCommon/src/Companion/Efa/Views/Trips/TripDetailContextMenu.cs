@@ -5,8 +5,7 @@ using Com.Evletro.Common.Efa.Basic;
 using Com.Evletro.Common.Page;
 using Com.Evletro.Companion.Efa.Views.Tickets;
 using Xamarin.Forms;
-using EventArgs = Com.Evletro.Common.EvletroEventArgs.EvletroEventArgs;
-using EventArgsAction = Com.Evletro.Common.EvletroEventArgs.EvletroEventArgsAction;
+using Com.Evletro.Common.EvletroEventArgs;
 
 namespace Com.Evletro.Companion.Efa.Views.Trips
 {
@@ -25,10 +24,10 @@ namespace Com.Evletro.Companion.Efa.Views.Trips
 		protected List<string> _availableActions = new List<string>();
 		protected string _action;
 		protected string _surroundingMapUrl;
-		protected EventArgs _evletroEventArgs;
+		protected EvletroEventArgs _evletroEventArgs;
 
 		/// <summary>Raised with the event arguments of the chosen action.</summary>
-		public event EventHandler<EventArgs> ContextMenuEventTriggered;
+		public event EventHandler<EvletroEventArgs> ContextMenuEventTriggered;
 
 		public TripDetailContextMenu(TripEvent tripEvent, TripEventVisualizer.TripEventType tripEventType, bool enableTripPageFeatures)
 		{
@@ -90,8 +89,8 @@ namespace Com.Evletro.Companion.Efa.Views.Trips
 
 		protected void HandleCreateReportClicked()
 		{
-			_evletroEventArgs = new EventArgs(EventArgsAction.CREATEREPORT);
-			_evletroEventArgs.SetParameter(EventArgsAction.LINE, _tripEvent.Line);
+			_evletroEventArgs = new EvletroEventArgs(EvletroEventArgsAction.CREATEREPORT);
+			_evletroEventArgs.SetParameter(EvletroEventArgsAction.LINE, _tripEvent.Line);
 			InvokeContextMenueEventTriggered();
 		}
 
