@@ -45,7 +45,7 @@ namespace Transit.Tests
 		}
 
 		/// <summary>
-		/// The detail page never tears its controller down (a first-commit slip), so its heartbeat
+		/// The detail page never tears its controller down, so its heartbeat
 		/// would go on asking for positions in later tests; the test does it before going back.
 		/// </summary>
 		private static void LeaveDetailPage(Host host)
@@ -316,8 +316,8 @@ namespace Transit.Tests
 		public class FakeVehicle : ITrackingEventVehicleInfo, ITrackingConnectible
 		{
 			// As in stubs/device.json: line 1 accepts stop and door requests, line 5 only door requests.
-			public static readonly FakeVehicle Line1 = new FakeVehicle("vag:01001", "1", "Littenweiler", 1, 3);
-			public static readonly FakeVehicle Line5 = new FakeVehicle("vag:01005", "5", "Rieselfeld", 3);
+			public static readonly FakeVehicle Line1 = new FakeVehicle("vag:01001", "1", "Littenweiler", (int)TrackingConnectibleServiceCode.StopRequestCode, (int)TrackingConnectibleServiceCode.DoorSignalRequest);
+			public static readonly FakeVehicle Line5 = new FakeVehicle("vag:01005", "5", "Rieselfeld", (int)TrackingConnectibleServiceCode.DoorSignalRequest);
 			public static readonly List<string> Requests = new List<string>();
 
 			private readonly int[] _accepted;

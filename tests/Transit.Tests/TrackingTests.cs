@@ -10,7 +10,7 @@ using Xunit;
 namespace Transit.Tests
 {
 	/// <summary>
-	/// Tracking (K1-K5) through Tracking.XF.Factory, as registered by the app's start, over a temp copy of
+	/// Tracking through Tracking.XF.Factory, as registered by the app's start, over a temp copy of
 	/// the device file.
 	/// </summary>
 	public class TrackingTests : IDisposable
@@ -53,8 +53,8 @@ namespace Transit.Tests
 			ITrackingConnectible vehicle = Scan()[0].Connectible;
 			List<bool> answers = new List<bool>();
 
-			vehicle.RequestService(1, answers.Add);
-			vehicle.RequestService(2, answers.Add);
+			vehicle.RequestService((int)TrackingConnectibleServiceCode.StopRequestCode, answers.Add);
+			vehicle.RequestService((int)TrackingConnectibleServiceCode.ServiceRequestCode, answers.Add);
 			vehicle.RequestService(vehicle.Services.Single(s => s.Name == "DoorSignalRequest"), answers.Add);
 			vehicle.RequestService(new UnknownService(), answers.Add);
 
@@ -100,7 +100,7 @@ namespace Transit.Tests
 
 		private ITrackingEventVehicleInfo[] Scan()
 		{
-			Delegate scanned = new Delegate();
+			RecordingScannerDelegate scanned = new RecordingScannerDelegate();
 			IVehicleScanner scanner = Tracking.XF.Factory.CreateVehicleScanner(scanned);
 			scanner.Start();
 			Assert.True(_host.WaitFor(() => scanned.Vehicles != null, 2000));
@@ -108,7 +108,7 @@ namespace Transit.Tests
 			return scanned.Vehicles;
 		}
 
-		private class Delegate : IVehicleScannerDelegate
+		private class RecordingScannerDelegate : IVehicleScannerDelegate
 		{
 			public volatile ITrackingEventVehicleInfo[] Vehicles;
 
@@ -123,7 +123,7 @@ namespace Transit.Tests
 		}
 	}
 
-	/// <summary>K5: WGS84 to MRCV metres (no device, no start needed).</summary>
+	/// <summary>WGS84 to MRCV metres (no device, no start needed).</summary>
 	public class TrackingCoordinateTests
 	{
 		[Theory]

@@ -30,7 +30,7 @@ using static Transit.Tests.Elements;
 namespace Transit.Tests
 {
 	/// <summary>
-	/// The app's customizations (006, jobs Z1-Z13), each reached through the framework slot or
+	/// The app's customizations (006), each reached through the framework slot or
 	/// factory that the started app filled.
 	/// </summary>
 	public class ZalneDorTests : IClassFixture<ZalneDorTests.StartedApp>
@@ -77,7 +77,7 @@ namespace Transit.Tests
 		[InlineData("Einzelfahrschein", "Tageskarte", 2.5f, "Ticket_NotAvailable", true)]
 		[InlineData(null, "Einzelfahrschein", -1f, null, true)]
 		[InlineData(null, null, 0f, "Ticketing_NoPurchasableTicketForTrip", false)]
-		public void Z1_TicketHintOfTripOverview(string singleTicket, string ticketName, float fare, string textKey, bool tappable)
+		public void TicketHintOfTripOverview(string singleTicket, string ticketName, float fare, string textKey, bool tappable)
 		{
 			var trip = new Trip { TripEvents = { new TripEvent { Line = new Line { Name = "1" } } } };
 			if (ticketName != null)
@@ -102,7 +102,7 @@ namespace Transit.Tests
 		[Theory]
 		[InlineData(19, 7, 19, 5, "19:07", true)]
 		[InlineData(-1, 0, 7, 5, "07:05", false)]
-		public void Z2_TimeLabelShowsRealtimeElsePlanned(int realHour, int realMinute, int plannedHour, int plannedMinute, string label, bool plannedHint)
+		public void TimeLabelShowsRealtimeElsePlanned(int realHour, int realMinute, int plannedHour, int plannedMinute, string label, bool plannedHint)
 		{
 			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 			var tripEvent = new TripEvent { Time = Ms(plannedHour, plannedMinute), RealTime = realHour < 0 ? 0 : Ms(realHour, realMinute) };
@@ -114,7 +114,7 @@ namespace Transit.Tests
 		}
 
 		[Fact]
-		public void Z3_TripStepViews()
+		public void TripStepViews()
 		{
 			var stop = new Odv { Id = "de:8311:6", Name = "Bertoldsbrunnen" };
 			var exit = new TripEvent { CurrentAction = TripEvent.Action.GET_OFF, Location = stop, Time = Ms(10, 2), Predecessor = new TripEvent { Location = new Odv { Name = "Hbf" } } };
@@ -170,7 +170,7 @@ namespace Transit.Tests
 		}
 
 		[Fact]
-		public void Z4_ContextMenuOffersActionsOfAStep()
+		public void ContextMenuOffersActionsOfAStep()
 		{
 			var efaConfig = AppConfig.Instance.EfaConfigs[ProfileManager.Instance.GetActiveEfaKey()];
 			efaConfig.SurroundingMaps_BaseUrl = "https://x/maps/";
@@ -190,7 +190,7 @@ namespace Transit.Tests
 		[InlineData("Rufbus: Bestellung unter 0761 / 45 11-0", "[open tel:076145110]")]
 		[InlineData("Bestellung unter Tel. 0800 123", "[open tel:0800123]")]
 		[InlineData("Bestellung unter\n0761 123", "[open tel:0761123]")]
-		public void Z4_ReserveByPhoneDialsTheNumberOfTheNote(string header, string opened)
+		public void ReserveByPhoneDialsTheNumberOfTheNote(string header, string opened)
 		{
 			var output = new StringWriter();
 			var console = Console.Out;
@@ -207,7 +207,7 @@ namespace Transit.Tests
 		}
 
 		[Fact]
-		public void Z5_FairTiqLandingPageFromTheSidebar()
+		public void FairTiqLandingPageFromTheSidebar()
 		{
 			var sidebarEntry = I18n.Get("Sidebar_SYTARAFairTiq");
 			ProfileManager.Instance.RemoveAppSetting("FairTiq_DontShowLandingPage");
@@ -235,7 +235,7 @@ namespace Transit.Tests
 		[InlineData("https://use.fairtiq.com/launch", true, true)]
 		[InlineData("intent://launch#Intent;scheme=fairtiq;end", true, false)]
 		[InlineData("https://use.fairtiq.com/launch?x=1", false, false)]
-		public void Z5_WebViewHandsTheLaunchUrlToTheBrowser(string url, bool cancelled, bool launched)
+		public void WebViewHandsTheLaunchUrlToTheBrowser(string url, bool cancelled, bool launched)
 		{
 			ProfileManager.Instance.RemoveAppSetting("FairTiq_DontShowLandingPage");
 			_host.Tap(I18n.Get("Sidebar_SYTARAFairTiq"));
@@ -255,7 +255,7 @@ namespace Transit.Tests
 		[InlineData("ShowGrueneFlotte,ShowStadtmobil,ShowFrelo,ShowFreloPlus", null, "vehSpec=1&vehAtStation=1&vehAvail=1&vehPId1=14&vehPId2=13&vehPId3=2&vehSF=all")]
 		[InlineData("", null, "")]
 		[InlineData("ShowFrelo", "abc", "sharingRefId=abc")]
-		public void Z6_SharingRequestParametersFollowTheMapFilters(string filters, string sharingRefId, string parameters)
+		public void SharingRequestParametersFollowTheMapFilters(string filters, string sharingRefId, string parameters)
 		{
 			var request = new CoordRequest();
 			SetMapFilters(filters);
@@ -282,7 +282,7 @@ namespace Transit.Tests
 		[InlineData("2", "MOBILITY_HUB", true)]
 		[InlineData("2", null, false)]
 		[InlineData("13", "STANDARD_PLACE", true)]
-		public void Z6_FreloPlusFilterKeepsOnlyItsStations(string provider, string stationSubType, bool kept)
+		public void FreloPlusFilterKeepsOnlyItsStations(string provider, string stationSubType, bool kept)
 		{
 			SetMapFilters("ShowFreloPlus");
 			var manager = AppConfig.Instance.ModeSharingManager;
@@ -297,7 +297,7 @@ namespace Transit.Tests
 		[Theory]
 		[InlineData("stop", 1, "ROUTE_FROM_HERE,ROUTE_TO_HERE,DEPARTURES,ROUTE_VIA_HERE")]
 		[InlineData("frelo", 0, "ROUTE_FROM_HERE,ROUTE_TO_HERE")]
-		public void Z7_MapDetailOptions(string type, int viaPoints, string options)
+		public void MapDetailOptions(string type, int viaPoints, string options)
 		{
 			AppConfig.Instance.TripCalculation_NumberOfAllowedViaPoints = viaPoints;
 			try
@@ -312,7 +312,7 @@ namespace Transit.Tests
 		}
 
 		[Fact]
-		public void Z7_MapDetailCountsFreeBikesAndCargoBikes()
+		public void MapDetailCountsFreeBikesAndCargoBikes()
 		{
 			var vehicles = new List<Odv.Vehicle> { new Odv.Vehicle { VehicleFuncClass = "bike" }, new Odv.Vehicle { VehicleFuncClass = "Freight" }, new Odv.Vehicle() };
 			var station = new Odv.VehicleSharingStation { FreeVehicles = { [Odv.VehicleSharingStation.BIKE] = 2 }, Vehicles = vehicles };
@@ -326,7 +326,7 @@ namespace Transit.Tests
 		[InlineData("frelo", "STATION", "station")]
 		[InlineData("frelo", "FREEFLOATER", "booking")]
 		[InlineData("Frelo", "FREEFLOATER", "")]
-		public void Z8_SharingBottomSheet(string type, string detailType, string shown)
+		public void SharingBottomSheet(string type, string detailType, string shown)
 		{
 			var odv = new Odv { Name = "Frelo 17", Type = type, CoordInfoDetail = new CoordInfoDetail { ProviderID = "2", Type = detailType, Vehicle = new Odv.Vehicle { Id = "4711" } } };
 			var sheet = BottomModeSharerContentView.CreateInstance(odv);
@@ -341,7 +341,7 @@ namespace Transit.Tests
 		[InlineData("FREE_CAR=12;CAR=40", "12", "40", "OPEN", "Open")]
 		[InlineData("CAR_HANDICAPPED=4", null, "4", "CLOSED", "Closed")]
 		[InlineData("CAR_FAMILY_FREE=3", null, "3", "FULL", "Full")]
-		public void Z9_ParkAndRideSpaces(string attributes, string free, string capacity, string status, string statusText)
+		public void ParkAndRideSpaces(string attributes, string free, string capacity, string status, string statusText)
 		{
 			var odv = new Odv { Name = "P+R Paduaallee", Type = "parking", CoordInfoDetail = new CoordInfoDetail { RealTimeInfo = new RealTimeInfo { LocationStatus = status, LastUpdate = new DateTime(2021, 3, 5, 14, 7, 0) } } };
 			foreach (var pair in attributes.Split(';').Select(a => a.Split('=')))
@@ -362,7 +362,7 @@ namespace Transit.Tests
 		[InlineData("https://nxtb.it/b/1", null)]
 		[InlineData("http://nxtb.it/", null)]
 		[InlineData("http://nxtb.it/b/", null)]
-		public void Z10_BikeIdFromQrCode(string url, string id)
+		public void BikeIdFromQrCode(string url, string id)
 		{
 			Assert.Equal(id != null, AppConfig.Instance.ModeSharingQRCodeVehicleIDExtractor.ExtractIdFromUrl(url, out var vehicle));
 			Assert.Equal(id, vehicle?.Id);
@@ -378,14 +378,14 @@ namespace Transit.Tests
 		[InlineData("2", "181", "modesharer_vehicle_2_freight")]
 		[InlineData("2", "bike", "modesharer_vehicle_2")]
 		[InlineData(null, "bike", null)]
-		public void Z11_RentalVehicleImage(string operatorId, string vehicleType, string image)
+		public void RentalVehicleImage(string operatorId, string vehicleType, string image)
 		{
 			var rental = new SharingRental { Vehicle = new Odv.Vehicle { OperatorId = operatorId, VehicleType = vehicleType } };
 			Assert.Equal(image, (SharingActiveRentalViewModel.CreateInstance(rental).VehicleImageSource as FileImageSource)?.File);
 		}
 
 		[Fact]
-		public void Z12_DepartureRowHints()
+		public void DepartureRowHints()
 		{
 			var departure = new Departure { Line = new Line { Number = "1" }, RealtimeDepartureTime = DateTimeHelper.Now() + 330000, Notes = { new Note { Header = "<b>Umleitung</b> ab Hbf" } }, Attributes = { ["AVMLowFloorVeh"] = "1" } };
 			var row = DepartureView.CreateInstance();
@@ -407,7 +407,7 @@ namespace Transit.Tests
 		[InlineData(null, null, null, null, "")]
 		[InlineData("FREEFLOATER", "", "E-Bike", "Freiburg", "E-Bike")]
 		[InlineData("STATION", null, null, "Freiburg im Breisgau", "Freiburg")]
-		public void Z13_PlaceName(string sharingType, string model, string category, string placeName, string shown)
+		public void PlaceName(string sharingType, string model, string category, string placeName, string shown)
 		{
 			var odv = new Odv { PlaceName = placeName };
 			if (sharingType != null)
@@ -422,7 +422,7 @@ namespace Transit.Tests
 		[InlineData("map_freefloater_2", 20)]
 		[InlineData("freefloater_2", 25)]
 		[InlineData("map_station", 25)]
-		public void Z13_MapIconSize(string icon, double size)
+		public void MapIconSize(string icon, double size)
 		{
 			var iconSize = AppConfig.Instance.MapIconHelper.SizeForIcon(icon);
 			Assert.Equal((size, size), (iconSize.Width, iconSize.Height));
