@@ -300,8 +300,8 @@ namespace AndroidHost
 			parts = new List<(string, Action)>();
 			switch (cell)
 			{
-				case TextCell text:
-					return string.IsNullOrEmpty(text.Detail) ? text.Text : text.Text + " | " + text.Detail;
+				case TextCell textCell:
+					return string.IsNullOrEmpty(textCell.Detail) ? textCell.Text : textCell.Text + " | " + textCell.Detail;
 				case SwitchCell toggle:
 					return toggle.Text + " [switch " + (toggle.On ? "on" : "off") + "]";
 				case ViewCell viewCell:
@@ -370,7 +370,7 @@ namespace AndroidHost
 			Type renderer = Registrar.Registered.GetHandlerType(top.GetType());
 			if (renderer != null && typeof(PageRenderer).IsAssignableFrom(renderer) && !_rendered.TryGetValue(top, out _))
 			{
-				PageRenderer created = (PageRenderer)Activator.CreateInstance(renderer, (Context)TopActivity);
+				PageRenderer created = (PageRenderer)Activator.CreateInstance(renderer, TopActivity);
 				_rendered.Add(top, created);
 				created.SetElement(top);
 			}

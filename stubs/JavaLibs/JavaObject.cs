@@ -22,7 +22,7 @@ namespace JavaLibs
 	/// <item>To call the C# side (a listener, a data interface the app implements), use
 	/// <see cref="Call"/>: the runtime finds the peer's member by its [Register] Java name.</item>
 	/// </list>
-	/// Only members a job reaches are written; any other member throws a Java.Lang.Throwable naming it.
+	/// Only members the app reaches through the bindings are written; any other member throws a Java.Lang.Throwable naming it.
 	/// </summary>
 	public abstract class JavaObject
 	{
