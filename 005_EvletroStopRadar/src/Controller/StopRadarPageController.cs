@@ -285,17 +285,10 @@ namespace Evletro.StopRadar.Controller
                     // confirmation dialog.
                     if (markedVehicle == vehicle)
                     {
-                        //mark and demark same vehicle -> just change the status
+                        //mark and demark same vehicle -> unmark: change the status, stop the timer, forget the saved mark
                         vehicle.ChangeStatus();
-                        if (vehicle.Status == StopRadarStatus.Marked || vehicle.Status == StopRadarStatus.MarkedAndConnected)
-                        {
-                            SetMarkedDeparture(vehicle);
-                        }
-                        else
-                        {
-                            Reset();
-                            ProfileManager.Instance.RemoveAppSetting("StopRadar_MarkedDeparture");
-                        }
+                        Reset();
+                        ProfileManager.Instance.RemoveAppSetting("StopRadar_MarkedDeparture");
                     } 
                     else
                     {
