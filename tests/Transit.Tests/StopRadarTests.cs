@@ -5,6 +5,9 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using AndroidHost;
 using Com.Evletro.Common.Efa.Basic;
 using Com.Evletro.Common.Profile;
@@ -233,6 +236,55 @@ namespace Transit.Tests
 				LeaveDetailPage(host);
 				Environment.SetEnvironmentVariable("TRANSIT_DEVICE_FILE", null);
 				File.Delete(device);
+			}
+		}
+
+		[Fact]
+		public void ResumedVehiclePageLooksUpNearbyStopsOncePerFix()
+		{
+			Host host = OpenStopRadar();
+			FakeTrackingFactory.Scanner.Delegate.OnVehicleUpdate(new[] { FakeVehicle.Line1 });
+			Row(host, "1", "Littenweiler").ViewClickCommand.Execute(null);
+			host.Pump(0);
+			var controller = (ScannedVehicleDetailPageController)typeof(ScannedVehicleDetailPage).GetField("_controller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host.TopPage);
+
+			// A timetable server that only counts the nearby-stop lookups.
+			string server = AppConfig.Instance.Efa_BaseUrl;
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			AppConfig.Instance.Efa_BaseUrl = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+			free.Stop();
+			HttpListener counter = new HttpListener();
+			counter.Prefixes.Add(AppConfig.Instance.Efa_BaseUrl);
+			counter.Start();
+			int lookups = 0;
+			Task.Run(() =>
+			{
+				while (counter.IsListening)
+				{
+					HttpListenerContext request = counter.GetContext();
+					Interlocked.Increment(ref lookups);
+					request.Response.Close(Encoding.UTF8.GetBytes("{ \"stops\": [] }"), false);
+				}
+			});
+			try
+			{
+				// Resumed without a pause first, then paused and resumed: each fix is looked up once.
+				controller.Resume();
+				controller.CalculateNextStop();
+				Thread.Sleep(1000);
+				Assert.Equal(1, lookups);
+				controller.Pause();
+				controller.Resume();
+				controller.CalculateNextStop();
+				Thread.Sleep(1000);
+				Assert.Equal(2, lookups);
+			}
+			finally
+			{
+				counter.Stop();
+				AppConfig.Instance.Efa_BaseUrl = server;
+				LeaveDetailPage(host);
 			}
 		}
 

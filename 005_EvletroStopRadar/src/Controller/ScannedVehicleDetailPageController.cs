@@ -266,15 +266,14 @@ namespace Evletro.StopRadar.Controller
         public override void Resume()
         {
             MainLoop.Instance.AddListener(this);
-            // A manager that survived without being paused already has handlers attached. Adding
-            // them again below would make each event fire twice.
+            // A manager that survived without being paused already has its handlers attached.
             if (_locationManager == null)
             {
                 _locationManager = new EvletroLocationManager(new OfficialAndLEBeaconLocationProvider());
                 _locationManager.StartLocationTracking(EvletroDesiredAccuracy.HIGH);
+                _locationManager.OnPositionAquired += LocationManager_OnPositionAquired;
+                _locationManager.OnPositionResolved += ResolveCurrentPostion_OnPositionResolved;
             }
-            _locationManager.OnPositionAquired += LocationManager_OnPositionAquired;
-            _locationManager.OnPositionResolved += ResolveCurrentPostion_OnPositionResolved;
         }
 
         public override void TearDown()
