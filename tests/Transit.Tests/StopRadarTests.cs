@@ -53,9 +53,25 @@ namespace Transit.Tests
 		/// </summary>
 		private static void LeaveDetailPage(Host host)
 		{
-			object controller = typeof(ScannedVehicleDetailPage).GetField("_controller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host.TopPage);
-			((ScannedVehicleDetailPageController)controller).TearDown();
+			DetailController(host).TearDown();
 			host.Back();
+		}
+
+		private static ScannedVehicleDetailPageController DetailController(Host host)
+		{
+			return (ScannedVehicleDetailPageController)typeof(ScannedVehicleDetailPage).GetField("_controller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host.TopPage);
+		}
+
+		/// <summary>
+		/// A loopback address on a port that nothing listens on.
+		/// </summary>
+		private static string FreeLoopbackUrl()
+		{
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			string url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+			free.Stop();
+			return url;
 		}
 
 		private static DepartureVehicleModel Row(Host host, string line, string towards)
@@ -83,10 +99,7 @@ namespace Transit.Tests
 			Host host = new Host().Start();
 			DependencyService.Register<IFactory, FakeTrackingFactory>();
 			string server = AppConfig.Instance.Efa_BaseUrl;
-			TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
-			closed.Start();
-			AppConfig.Instance.Efa_BaseUrl = "http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port + "/";
-			closed.Stop();
+			AppConfig.Instance.Efa_BaseUrl = FreeLoopbackUrl();
 			try
 			{
 				Assert.True(host.Tap("Stop radar"));
@@ -246,14 +259,11 @@ namespace Transit.Tests
 			FakeTrackingFactory.Scanner.Delegate.OnVehicleUpdate(new[] { FakeVehicle.Line1 });
 			Row(host, "1", "Littenweiler").ViewClickCommand.Execute(null);
 			host.Pump(0);
-			var controller = (ScannedVehicleDetailPageController)typeof(ScannedVehicleDetailPage).GetField("_controller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host.TopPage);
+			ScannedVehicleDetailPageController controller = DetailController(host);
 
 			// A timetable server that only counts the nearby-stop lookups.
 			string server = AppConfig.Instance.Efa_BaseUrl;
-			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-			free.Start();
-			AppConfig.Instance.Efa_BaseUrl = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
-			free.Stop();
+			AppConfig.Instance.Efa_BaseUrl = FreeLoopbackUrl();
 			HttpListener counter = new HttpListener();
 			counter.Prefixes.Add(AppConfig.Instance.Efa_BaseUrl);
 			counter.Start();
